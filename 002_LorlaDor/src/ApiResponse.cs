@@ -1,0 +1,14 @@
+using RestSharp;
+using System.ComponentModel;
+
+namespace LorlaDor
+{
+	public class ApiResponse
+	{ 
+
+		[Browsable(false)]	public string message { get; set; }
+		[Browsable(false)]	public bool success { get; set; }
+		[Browsable(false)]	public object data { get; set; }
+
+	}
+}
