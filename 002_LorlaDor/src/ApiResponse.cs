@@ -8,7 +8,7 @@ namespace LorlaDor
 
 		[Browsable(false)]	public string message { get; set; }
 		[Browsable(false)]	public bool success { get; set; }
-		[Browsable(false)]	public object data { get; set; }
+		[Browsable(false)]	public dynamic data { get; set; }
 
 	}
 }

@@ -19,6 +19,9 @@ namespace LorlaDor.Datasource
                 BaseUrl = "http://dummy-datasource.example";
             }
 
+            // The appSettings of the program that uses the library point the service at this machine.
+            BaseUrl = System.Configuration.ConfigurationManager.AppSettings["datasource_url"] ?? BaseUrl;
+
             bearerName = "employee";
         }
 
