@@ -1,0 +1,47 @@
+#!/usr/bin/env bash
+# Builds everything, starts the replacement services and the web app on 127.0.0.1, and runs all tests.
+# Ends with a line "N passed, N failed".
+set -u
+cd "$(dirname "$0")"
+root=$PWD
+logs=/tmp/rms-logs; mkdir -p "$logs"
+export MONO_IOMAP=all
+
+wait_port() { for i in $(seq 1 120); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 1; done; echo "port $1 did not open"; return 1; }
+
+# build
+status=0
+for p in 002_LorlaDor/LorlaDor.csproj stubs/ComplianceService/ComplianceService.csproj 001_RMS/RMS.csproj 001_RMS/RMS.Web.csproj tests/*/*.csproj; do
+  [ -f "$p" ] || continue
+  echo "== build $p"
+  dotnet build "$p" -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; status=1; }
+done
+[ $status = 0 ] || { echo "0 passed, 1 failed"; exit 1; }
+
+# replacement services: compliance + datasource (5080), FTP store (2121), X display (:99)
+if ! (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null; then
+  nohup dotnet run --no-build --project stubs/ComplianceService -- --urls http://127.0.0.1:5080 > "$logs/service.log" 2>&1 &
+fi
+if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
+  mkdir -p /tmp/rms-ftp
+  nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u compliance -P YOUR_FTP_PASSWORD -d /tmp/rms-ftp -w > "$logs/ftp.log" 2>&1 &
+fi
+export DISPLAY=${DISPLAY:-:99}
+if ! xdpyinfo -display "$DISPLAY" > /dev/null 2>&1; then
+  nohup Xvfb "$DISPLAY" -screen 0 1366x768x24 > "$logs/xvfb.log" 2>&1 &
+fi
+wait_port 5080 && wait_port 2121 || { cat "$logs"/*.log; echo "0 passed, 1 failed"; exit 1; }
+
+# tests
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+passed=0; failed=0
+for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
+  name=$(basename "$dll" .dll)
+  mono "$runner" "$dll" -noshadow -xml "$logs/$name.xml"
+  p=$(grep -o '<assembly [^>]*' "$logs/$name.xml" | grep -o ' passed="[0-9]*"' | grep -o '[0-9]*')
+  f=$(grep -o '<assembly [^>]*' "$logs/$name.xml" | grep -o ' failed="[0-9]*"' | grep -o '[0-9]*')
+  e=$(grep -o '<assembly [^>]*' "$logs/$name.xml" | grep -o ' errors="[0-9]*"' | grep -o '[0-9]*')
+  passed=$((passed + ${p:-0})); failed=$((failed + ${f:-1} + ${e:-0}))
+done
+echo "$passed passed, $failed failed"
+[ "$failed" = 0 ]
