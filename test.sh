@@ -10,8 +10,9 @@ export MONO_IOMAP=all
 wait_port() { for i in $(seq 1 120); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 1; done; echo "port $1 did not open"; return 1; }
 
 # build
+dotnet build stubs/ComplianceService -c Release -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; echo "0 passed, 1 failed"; exit 1; }
 status=0
-for p in 002_LorlaDor/LorlaDor.csproj stubs/ComplianceService/ComplianceService.csproj 001_RMS/RMS.csproj 001_RMS/RMS.Web.csproj tests/*/*.csproj; do
+for p in 002_LorlaDor/LorlaDor.csproj 001_RMS/RMS.csproj 001_RMS/RMS.Web.csproj tests/*/*.csproj; do
   [ -f "$p" ] || continue
   echo "== build $p"
   dotnet build "$p" -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; status=1; }
@@ -20,7 +21,7 @@ done
 
 # replacement services: compliance + datasource (5080), FTP store (2121), X display (:99)
 if ! (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null; then
-  nohup dotnet run --no-build --project stubs/ComplianceService -- --urls http://127.0.0.1:5080 > "$logs/service.log" 2>&1 &
+  nohup dotnet run --no-build -c Release --project stubs/ComplianceService -- --urls http://127.0.0.1:5080 > "$logs/service.log" 2>&1 &
 fi
 if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
   mkdir -p /tmp/rms-ftp
