@@ -39,9 +39,9 @@ namespace RMS.Controllers
             {
                 HttpPostedFileBase file = Request.Files[i];
                 if (i == 1)
-                    file.SaveAs(Server.MapPath("~\\Files\\" + tid + "," + "1" + ".jpg"));
+                    file.SaveAs(Server.MapPath("~/Files/" + tid + "," + "1" + ".jpg"));
                 else
-                    file.SaveAs(Server.MapPath("~\\Files\\" + tid + ".jpg"));
+                    file.SaveAs(Server.MapPath("~/Files/" + tid + ".jpg"));
             }
             return RedirectToAction("ViewTrains", "Admin");
         }
@@ -104,7 +104,7 @@ namespace RMS.Controllers
             String table = "<thead><tr><th>Id</th><th>Title</th><th>Destination</th><th>Source</th><th>Date</th><th>Time</th><th>Details</th><th>Delete</th></tr></thead>";
             foreach (train t in train)
             {
-                table = table + "<tr><td>" + t.id + "</td><td>" + t.title + "</td><td>" + t.destination + "</td><td>" + t.source + "</td><td>" + t.date + "</td><td>" + t.time + "</td><td><button type='submit' class='btn-btn default' onclick=\"self.location='/Home/SeeFares/" + t.id + "'\">Fares</button></td><td><button type='submit' class='btn-btn default' onclick='return checkLimit(" + t.id + ");'>Ticket</button></td> </tr>";
+                table = table + "<tr><td>" + t.id + "</td><td>" + t.title + "</td><td>" + t.destination + "</td><td>" + t.source + "</td><td>" + t.date + "</td><td>" + t.time + "</td><td><button type='submit' class='btn btn-default' onclick=\"self.location='/Home/SeeFares/" + t.id + "'\">Fares</button></td><td><button type='submit' class='btn btn-default' onclick='return checkLimit(" + t.id + ");'>Ticket</button></td> </tr>";
             }
             return Json(table, JsonRequestBehavior.AllowGet);
         }
@@ -141,7 +141,7 @@ namespace RMS.Controllers
             String table = "<thead><tr><th>Id</th><th>Username</th><th>Password</th><th>Email</th><th>Account no</th><th>Status</th><th>Block</th><th>Delete</th></tr></thead>";
             foreach (user u in userList)
             {
-                table = table + "<tr><td>" + u.id + "</td><td>" + u.username + "</td><td>" + u.password + "</td><td>" + u.email + "</td><td>" + u.account_no + "</td><td>" + u.status + "</td><td><button type='submit' class='btn-btn default' onclick='return ConfirmBlock(" + u.id + ");'>Block</button><td><button type='submit' class='btn btn-danger' onclick='return ConfirmFunction(" + u.id + ");'>Delete</button></td></tr>";
+                table = table + "<tr><td>" + u.id + "</td><td>" + u.username + "</td><td>" + u.password + "</td><td>" + u.email + "</td><td>" + u.account_no + "</td><td>" + u.status + "</td><td><button type='submit' class='btn btn-default' onclick='return ConfirmBlock(" + u.id + ");'>Block</button><td><button type='submit' class='btn btn-danger' onclick='return ConfirmFunction(" + u.id + ");'>Delete</button></td></tr>";
             }
             return Json(table, JsonRequestBehavior.AllowGet);
         }

@@ -121,6 +121,7 @@ namespace RMS.Controllers
             }
             Session["id"] = usr.id;
             Session["name"] = usr.username;
+            Session["status"] = usr.status;
             string type = usr.type.Trim();
             if (type.Equals("admin"))
             {
@@ -131,7 +132,6 @@ namespace RMS.Controllers
                  Session["limit"]= 0;
             else
                 Session["limit"]= lstTick.Count();
-            Session["status"] = usr.status;
             return RedirectToAction("Index");
 
         }
