@@ -19,7 +19,7 @@ for p in 002_LorlaDor/LorlaDor.csproj 001_RMS/RMS.csproj 001_RMS/RMS.Web.csproj 
 done
 [ $status = 0 ] || { echo "0 passed, 1 failed"; exit 1; }
 
-# replacement services: compliance + datasource (5080), FTP store (2121), X display (:99)
+# replacement services: compliance + datasource (5080), FTP store (2121), X display (:99); the web app (8080)
 if ! (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null; then
   nohup dotnet run --no-build -c Release --project stubs/ComplianceService -- --urls http://127.0.0.1:5080 > "$logs/service.log" 2>&1 &
 fi
@@ -31,6 +31,7 @@ export DISPLAY=${DISPLAY:-:99}
 if ! xdpyinfo -display "$DISPLAY" > /dev/null 2>&1; then
   nohup Xvfb "$DISPLAY" -screen 0 1366x768x24 > "$logs/xvfb.log" 2>&1 &
 fi
+(exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null || scripts/web.sh start > "$logs/web.log" 2>&1 || cat "$logs/web.log" /tmp/rms-web-8080/fastcgi.log
 wait_port 5080 && wait_port 2121 || { cat "$logs"/*.log; echo "0 passed, 1 failed"; exit 1; }
 
 # tests
