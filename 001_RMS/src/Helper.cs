@@ -10,6 +10,8 @@ using System.Net.NetworkInformation;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 using System.Resources;
+using System.IO;
+using System.Net;
 using System.Windows.Forms.DataVisualization.Charting;
 using LorlaDor;
 
@@ -17,11 +19,55 @@ namespace RMS {
     class Helper {
 
         // VARIUS DATA
-        public static ApiConfiguration config = new ApiConfiguration("http://compliance-service.example", "YOUR_API_KEY");
-        public static string baseurl = "ftp://compliance@203.0.113.10";
-        public static string ftpurl = "ftp://compliance@203.0.113.10/";
+        public static ApiConfiguration config = new ApiConfiguration(System.Configuration.ConfigurationManager.AppSettings["compliance_url"], "YOUR_API_KEY");
+        public static string baseurl = System.Configuration.ConfigurationManager.AppSettings["ftp_url"];
+        public static string ftpurl = System.Configuration.ConfigurationManager.AppSettings["ftp_url"] + "/";
         public static string username = "compliance";
         public static string password = "YOUR_FTP_PASSWORD";
+
+        // FTP ATTACHMENTS: one folder per module under ftpurl
+        static FtpWebRequest FtpRequest(string path, string method) {
+            FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftpurl + path);
+            request.Method = method;
+            request.Credentials = new NetworkCredential(username, password);
+            return request;
+        }
+        public static void FtpUpload(string module, string localPath) {
+            try {
+                FtpRequest(module, WebRequestMethods.Ftp.MakeDirectory).GetResponse().Close();
+            } catch (WebException) {
+                // the module folder exists already
+            }
+            FtpWebRequest request = FtpRequest(module + "/" + Path.GetFileName(localPath), WebRequestMethods.Ftp.UploadFile);
+            byte[] bytes = File.ReadAllBytes(localPath);
+            using (Stream stream = request.GetRequestStream()) {
+                stream.Write(bytes, 0, bytes.Length);
+            }
+            request.GetResponse().Close();
+        }
+        public static List<string> FtpListFiles(string module) {
+            List<string> files = new List<string>();
+            try {
+                using (WebResponse response = FtpRequest(module + "/", WebRequestMethods.Ftp.ListDirectory).GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream())) {
+                    string line;
+                    while ((line = reader.ReadLine()) != null) {
+                        if (line.Length > 0) files.Add(Path.GetFileName(line));
+                    }
+                }
+            } catch (WebException ex) {
+                // a module with no folder yet has no attachments
+                if (((FtpWebResponse)ex.Response)?.StatusCode != FtpStatusCode.ActionNotTakenFileUnavailable) throw;
+            }
+            return files;
+        }
+        public static void FtpDownload(string module, string fileName, string localPath) {
+            using (WebResponse response = FtpRequest(module + "/" + fileName, WebRequestMethods.Ftp.DownloadFile).GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            using (FileStream file = File.Create(localPath)) {
+                stream.CopyTo(file);
+            }
+        }
 
         // GRADIENT BACKGROUND
         public static void Gradient_Paint(Object sender, PaintEventArgs e) {
@@ -233,7 +279,7 @@ namespace RMS {
         public static void initializeChart(Chart chart) {
             chart.Series.Clear();
             // Adds an empty title each call, so calling this twice on one chart stacks titles.
-            chart.Titles.Add("");
+            chart.Titles.Add(new Title(""));
 
             chart.ChartAreas[0].AxisX.MajorGrid.Enabled = false;
             chart.ChartAreas[0].AxisX.IsMarginVisible = false;

@@ -1,6 +1,5 @@
 using MetroFramework;
 using RMS.Module_User;
-using RMS.ModuleMenu;
 using RMS.ModuleUser;
 using LorlaDor;
 using LorlaDor.Datasource;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using LorlaDor;
 using static LorlaDor.RequestApi;
 using RestSharp;
-using RMS.ModuleGas;
 namespace RMS.ModulePermits
 {
     class Helper_Permit
