@@ -279,7 +279,7 @@ namespace RMS {
         public static void initializeChart(Chart chart) {
             chart.Series.Clear();
             // Adds an empty title each call, so calling this twice on one chart stacks titles.
-            chart.Titles.Add(new Title(""));
+            chart.Titles.Add("");
 
             chart.ChartAreas[0].AxisX.MajorGrid.Enabled = false;
             chart.ChartAreas[0].AxisX.IsMarginVisible = false;
