@@ -170,6 +170,8 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
+                // Mono lays the column header out only while the list is visible: lay it out again.
+                lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception) {
             }
 
@@ -215,6 +217,8 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
+                // Mono lays the column header out only while the list is visible: lay it out again.
+                lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception ex) {
                 Helper.MessageError(ex.Message);
             }

@@ -74,9 +74,12 @@ namespace System.Windows.Forms.DataVisualization.Charting {
         public double YValue { get; set; }
     }
 
+    // New points and series repaint the chart they belong to, as the real chart does.
     public class DataPointCollection : List<DataPoint> {
+        internal Control chart;
         public int AddXY(object xValue, params object[] yValue) {
             Add(new DataPoint { XValue = xValue, YValue = Convert.ToDouble(yValue[0]) });
+            chart?.Invalidate();
             return Count - 1;
         }
     }
@@ -97,9 +100,12 @@ namespace System.Windows.Forms.DataVisualization.Charting {
     }
 
     public class SeriesCollection : List<Series> {
+        internal Control chart;
         public Series Add(string name) {
             Series series = new Series { Name = name };
+            series.Points.chart = chart;
             Add(series);
+            chart?.Invalidate();
             return series;
         }
     }
@@ -111,6 +117,7 @@ namespace System.Windows.Forms.DataVisualization.Charting {
         public Color BorderlineColor { get; set; }
 
         public Chart() {
+            Series.chart = this;
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
         }
 

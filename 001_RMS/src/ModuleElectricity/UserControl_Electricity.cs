@@ -238,6 +238,7 @@ namespace RMS.ModuleElectricity
                 startDate = dtpStart.Value,
                 endDate = dtpEnd.Value
             }).data;
+            Helper_Electricity.initializeConsumption(con_electricties);
             Helper_Electricity.populateListViewReading(con_electricties, lvReading);
             Helper_Electricity.populateListViewMeterName(con_electricties, lvMeter);
             Helper.alignListViewWithPicWithNA(lvReading);
