@@ -170,6 +170,8 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
+                // Mono hides the header of a list laid out while hidden; laying it out again shows it.
+                lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception) {
             }
 
@@ -215,6 +217,8 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
+                // Mono hides the header of a list laid out while hidden; laying it out again shows it.
+                lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception ex) {
                 Helper.MessageError(ex.Message);
             }

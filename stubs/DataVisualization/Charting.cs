@@ -97,7 +97,9 @@ namespace System.Windows.Forms.DataVisualization.Charting {
     }
 
     public class SeriesCollection : List<Series> {
+        internal Control Owner;
         public Series Add(string name) {
+            Owner?.Invalidate(); // the chart repaints with the new series, as the real one does
             Series series = new Series { Name = name };
             Add(series);
             return series;
@@ -106,11 +108,12 @@ namespace System.Windows.Forms.DataVisualization.Charting {
 
     public class Chart : Control, ISupportInitialize {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public TitleCollection Titles { get; } = new TitleCollection();
         public Color BorderlineColor { get; set; }
 
         public Chart() {
+            Series = new SeriesCollection { Owner = this };
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
         }
 

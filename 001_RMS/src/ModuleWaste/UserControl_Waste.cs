@@ -219,7 +219,7 @@ namespace RMS.ModuleWaste
 				Report report = new Report()
 				{
 					factory = this.menuFactories.Text,
-					title = string.Format("Electricity Consumption ({0} {1})", this.dtpMonthYear.Value.ToString("MMM", CultureInfo.InvariantCulture), this.dtpMonthYear.Value.Year),
+					title = string.Format("Waste Generation ({0} {1})", this.dtpMonthYear.Value.ToString("MMM", CultureInfo.InvariantCulture), this.dtpMonthYear.Value.Year),
 					total_consumption = single,
 					reading3 = this.con_waste
 				};
