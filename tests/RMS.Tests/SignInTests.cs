@@ -2,9 +2,6 @@ using LorlaDor;
 using RMS.Module_User;
 using Xunit;
 
-// The WinForms tests share static sign-in state and the display: run them one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace RMS.Tests
 {
     // Runs against the replacement service at compliance_url; WinForms tests need an X display (DISPLAY, e.g. Xvfb :99).

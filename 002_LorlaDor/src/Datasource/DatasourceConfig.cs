@@ -20,7 +20,7 @@ namespace LorlaDor.Datasource
             }
 
             // The appSettings of the program that uses the library point the service at this machine.
-            BaseUrl = System.Configuration.ConfigurationManager.AppSettings["datasource_url"] ?? BaseUrl;
+            BaseUrl = System.Configuration.ConfigurationManager.AppSettings["datasource_url"];
 
             bearerName = "employee";
         }
