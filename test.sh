@@ -39,6 +39,7 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.cons
 passed=0; failed=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   name=$(basename "$dll" .dll)
+  rm -f "$logs/$name.xml"
   mono "$runner" "$dll" -noshadow -xml "$logs/$name.xml"
   p=$(grep -o '<assembly [^>]*' "$logs/$name.xml" | grep -o ' passed="[0-9]*"' | grep -o '[0-9]*')
   f=$(grep -o '<assembly [^>]*' "$logs/$name.xml" | grep -o ' failed="[0-9]*"' | grep -o '[0-9]*')

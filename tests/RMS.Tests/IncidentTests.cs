@@ -50,6 +50,8 @@ namespace RMS.Tests
                 timer.Start();
                 act();
             }
+            // Disposed here: left to the finalizer at domain unload, a closed dialog's Dispose crashes Mono's GDI+.
+            foreach (Form f in done) f.Dispose();
             return seen;
         }
 
