@@ -1,11 +1,183 @@
+using RMS.Module_User;
+using RMS.ModuleElectricity;
+using RMS.ModuleUser;
+using LorlaDor.Datasource;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace RMS.ModulePermits
 {
-    public class UserControl_Permits : UserControl
+    /// <summary>
+    /// The year's permits of one factory. Row i of lvReading is entry i of con_permit.
+    /// </summary>
+    public partial class UserControl_Permits : UserControl
     {
+        private List<Factory> con_factory = new List<Factory>();
+        private List<Access> con_existing_access = new List<Access>();
+        private List<Permit> con_permit = new List<Permit>();
+
         public UserControl_Permits()
         {
+            InitializeComponent();
+            imageList1.Images.Clear();
+            imageList1.Images.Add(RMS.Properties.Resources.diploma_24px);
+            dtpYear.MaxDate = DateTime.Now;
+            // Level 1 users lose "Delete" (index 2), leaving View and Download.
+            if (((User)Helper_User.fetchUser(Form_Main.loggedInUserId).data).access_level == 1)
+            {
+                cbMenu.Items.RemoveAt(2);
+            }
+        }
+
+        private void UserControl_Permits_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                menuFactories.Items.Clear();
+                con_factory = Helper_User.GetFactories();
+                con_existing_access = Helper_User.getAccess(Form_Main.loggedInUserId).data;
+                foreach (Factory f in con_factory)
+                {
+                    if (con_existing_access.Exists(a => a.code == f.code))
+                    {
+                        menuFactories.Items.Add(f.description);
+                    }
+                }
+                // Raises SelectedIndexChanged, which loads the list.
+                menuFactories.SelectedIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                Helper.MessageError(ex.Message, "Permits and Certificates Module");
+            }
+        }
+
+        private void RefreshModule()
+        {
+            try
+            {
+                con_permit = Helper_Permit.getFactoryPermit(new Permit { factory_code = Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), year = dtpYear.Value.Year }).data;
+                Helper_Permit.populateListViewReading(con_permit, lvReading);
+                labelTitle.Text = string.Format("Permits and Certificates ({0})", dtpYear.Value.Year);
+            }
+            catch (Exception ex)
+            {
+                Helper.MessageError(ex.Message, "Permits and Certificates Module");
+            }
+        }
+
+        /// <summary>
+        /// Shows the dialog over a dimmed snapshot of the control, then disposes it.
+        /// </summary>
+        private void ShowDimmed(Form dialog)
+        {
+            Bitmap bm = new Bitmap(ClientRectangle.Width, ClientRectangle.Height);
+            using (Graphics graphics = Graphics.FromImage(bm))
+            {
+                graphics.CompositingMode = CompositingMode.SourceOver;
+                graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), ClientRectangle.Size);
+                using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
+                {
+                    graphics.FillRectangle(backBrush, ClientRectangle);
+                }
+            }
+            using (dialog)
+            using (Panel pnlMask = new Panel())
+            {
+                pnlMask.Location = new Point(0, 0);
+                pnlMask.Size = ClientRectangle.Size;
+                pnlMask.BackgroundImage = bm;
+                Controls.Add(pnlMask);
+                pnlMask.BringToFront();
+                dialog.StartPosition = FormStartPosition.CenterScreen;
+                dialog.ShowDialog();
+            }
+        }
+
+        private void btnAddNew_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                User user = Helper_User.fetchUser(Form_Main.loggedInUserId).data;
+                ShowDimmed(new Dialog_Permit(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), user.first_name + " " + user.last_name));
+                RefreshModule();
+            }
+            catch (Exception ex)
+            {
+                Helper.MessageError(ex.Message, "Permits and Certificates Module");
+            }
+        }
+
+        /// <summary>
+        /// 0 View, 1 Download (the attachment from the FTP store), 2 Delete.
+        /// </summary>
+        private void cbMenu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Permit permit = con_permit[lvReading.SelectedItems[0].Index];
+                if (cbMenu.SelectedIndex == 0)
+                {
+                    ShowDimmed(new View_User("Agency: " + permit.agency_name + "\n\nDate Issued: " + permit.date_issued.ToLongDateString() +
+                        "\n\nExpiry Date: " + (permit.date_issued == permit.expiry_date ? "N/A" : permit.expiry_date.ToLongDateString()) +
+                        "\n\nAttachment: " + permit.attachment + "\n\nEncoded by: " + permit.encoded_by + "\n", "Permits and Certificates"));
+                }
+                else if (cbMenu.SelectedIndex == 1)
+                {
+                    using (SaveFileDialog dialog = new SaveFileDialog { FileName = permit.attachment })
+                    {
+                        if (dialog.ShowDialog() == DialogResult.OK)
+                        {
+                            Helper.FtpDownload("permits", permit.attachment, dialog.FileName);
+                            Helper.GenericMessage("Successfully Downloaded!");
+                        }
+                    }
+                }
+                else if (MessageBox.Show("Delete Selected Entry? \nThis operation cannot be undone.", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes
+                    && Helper_Permit.deletePermit(permit.id).success)
+                {
+                    RefreshModule();
+                    Helper.GenericMessage("Successfully Removed!");
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.MessageError(ex.Message, "Permits and Certificates Module");
+            }
+        }
+
+        private void lvReading_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            cbMenu.Location = new Point(e.Location.X, e.Location.Y - 29);
+            cbMenu.DroppedDown = true;
+        }
+
+        private void buttonRefresh_Click(object sender, EventArgs e)
+        {
+            RefreshModule();
+        }
+
+        private void menuFactories_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshModule();
+        }
+
+        private void dtpYear_ValueChanged(object sender, EventArgs e)
+        {
+            RefreshModule();
+        }
+
+        private void GradientPaint_Paint(object sender, PaintEventArgs e)
+        {
+            Helper.Gradient_Paint(sender, e);
+        }
+
+        private void UserControl_Permits_SizeChanged(object sender, EventArgs e)
+        {
+            Helper.alignListViewWithPic(lvReading);
         }
     }
 }
