@@ -12,11 +12,6 @@ using Xunit;
 namespace RMS.Tests
 {
     // Permits and Results screens with their add dialogs, against the replacement service and the FTP store; needs DISPLAY.
-    // Not run in parallel with other classes: one test signs in as an access level 1 user.
-    [CollectionDefinition("PermitResult", DisableParallelization = true)]
-    public class PermitResultCollection { }
-
-    [Collection("PermitResult")]
     public class PermitResultTests : IDisposable
     {
         static readonly int admin = ((User)Helper_User.findUser(new User { username = "admin", password = "admin" }).data).id;
