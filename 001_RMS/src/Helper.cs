@@ -177,7 +177,9 @@ namespace RMS {
 
         public static void alignListViewWithPicWithNA(ListView lv) {
             try {
-                lv.Visible = false;
+                // Held with BeginUpdate rather than hidden: Mono drops the column header (the switch
+                // to the meter grid) of a list laid out while hidden.
+                lv.BeginUpdate();
                 bool count = (lv.Items.Count > (0) ? false : true);
                 if (!count) {
                     lv.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
@@ -214,7 +216,7 @@ namespace RMS {
                     }
                 }
 
-                lv.Visible = true;
+                lv.EndUpdate();
             } catch (Exception ex) {
                 Helper.MessageError(ex.Message);
             }
