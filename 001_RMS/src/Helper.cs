@@ -170,7 +170,7 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
-                // Mono lays the column header out only while the list is visible: lay it out again.
+                // Mono hides the header of a list laid out while hidden; laying it out again shows it.
                 lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception) {
             }
@@ -217,7 +217,7 @@ namespace RMS {
                 }
 
                 lv.Visible = true;
-                // Mono lays the column header out only while the list is visible: lay it out again.
+                // Mono hides the header of a list laid out while hidden; laying it out again shows it.
                 lv.BeginUpdate(); lv.EndUpdate();
             } catch (Exception ex) {
                 Helper.MessageError(ex.Message);

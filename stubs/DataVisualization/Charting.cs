@@ -74,12 +74,9 @@ namespace System.Windows.Forms.DataVisualization.Charting {
         public double YValue { get; set; }
     }
 
-    // New points and series repaint the chart they belong to, as the real chart does.
     public class DataPointCollection : List<DataPoint> {
-        internal Control chart;
         public int AddXY(object xValue, params object[] yValue) {
             Add(new DataPoint { XValue = xValue, YValue = Convert.ToDouble(yValue[0]) });
-            chart?.Invalidate();
             return Count - 1;
         }
     }
@@ -100,24 +97,23 @@ namespace System.Windows.Forms.DataVisualization.Charting {
     }
 
     public class SeriesCollection : List<Series> {
-        internal Control chart;
+        internal Control Owner;
         public Series Add(string name) {
+            Owner?.Invalidate(); // the chart repaints with the new series, as the real one does
             Series series = new Series { Name = name };
-            series.Points.chart = chart;
             Add(series);
-            chart?.Invalidate();
             return series;
         }
     }
 
     public class Chart : Control, ISupportInitialize {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public TitleCollection Titles { get; } = new TitleCollection();
         public Color BorderlineColor { get; set; }
 
         public Chart() {
-            Series.chart = this;
+            Series = new SeriesCollection { Owner = this };
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
         }
 
