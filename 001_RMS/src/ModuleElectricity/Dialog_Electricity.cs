@@ -91,45 +91,37 @@ namespace RMS.ModuleElectricity
         }
 
         /// <summary>
-        /// Sends the reading (submitted 0 for Save, 1 for Submit). A reading needs meter, reading and
-        /// multiplier; a blank meter is a no-reading entry and needs remarks. Otherwise nothing is
-        /// sent and null comes back, as Dialog_Waste ignores blank entries.
+        /// Sends the reading (submitted 0 for Save, 1 for Submit) and closes once it is stored. A
+        /// reading needs meter, reading and multiplier; a blank meter is a no-reading entry and needs
+        /// remarks. Otherwise nothing happens, as Dialog_Waste ignores blank entries.
         /// </summary>
-        internal ApiResponse sendReading(bool submit)
+        private void saveOrSubmit(bool submit)
         {
             bool noReading = string.IsNullOrEmpty(cbMeter.Text.Trim());
             if (noReading ? string.IsNullOrEmpty(tbRemarks.Text.Trim())
                 : string.IsNullOrEmpty(tbReading.Text.Trim()) || string.IsNullOrEmpty(tbMultiplier.Text.Trim()))
             {
-                return null;
+                return;
             }
-            User user = Helper_User.fetchUser(Form_Main.loggedInUserId).data;
-            Electricity electricity = new Electricity
-            {
-                id = id,
-                meter_name = cbMeter.Text.Trim(),
-                reading = noReading ? 0 : double.Parse(tbReading.Text.Trim()),
-                multiplier = noReading ? 0 : double.Parse(tbMultiplier.Text.Trim()),
-                factory_code = factory_code,
-                reading_date = dtpDate.Value,
-                encoded_by = user.first_name + " " + user.last_name,
-                remarks = tbRemarks.Text.Trim(),
-                submitted = submit ? 1 : 0
-            };
-            return isNewRecord ? Helper_Electricity.saveReading(electricity) : Helper_Electricity.updateReading(electricity);
-        }
-
-        private void saveOrSubmit(bool submit)
-        {
             try
             {
-                ApiResponse response = sendReading(submit);
-                if (response != null)
+                User user = Helper_User.fetchUser(Form_Main.loggedInUserId).data;
+                Electricity electricity = new Electricity
                 {
-                    Helper.GenericMessage(response.success ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
-                    if (response.success)
-                        Close();
-                }
+                    id = id,
+                    meter_name = cbMeter.Text.Trim(),
+                    reading = noReading ? 0 : double.Parse(tbReading.Text.Trim()),
+                    multiplier = noReading ? 0 : double.Parse(tbMultiplier.Text.Trim()),
+                    factory_code = factory_code,
+                    reading_date = dtpDate.Value,
+                    encoded_by = user.first_name + " " + user.last_name,
+                    remarks = tbRemarks.Text.Trim(),
+                    submitted = submit ? 1 : 0
+                };
+                ApiResponse response = isNewRecord ? Helper_Electricity.saveReading(electricity) : Helper_Electricity.updateReading(electricity);
+                Helper.GenericMessage(response.success ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
+                if (response.success)
+                    Close();
             }
             catch (Exception ex)
             {

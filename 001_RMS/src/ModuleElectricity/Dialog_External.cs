@@ -103,7 +103,7 @@ namespace RMS.ModuleElectricity
         /// Uploads the picked file and saves the reading for the dialog's period. Meter, consumption
         /// and file must be given; otherwise nothing is sent and null comes back.
         /// </summary>
-        internal ApiResponse addReading()
+        private ApiResponse addReading()
         {
             if (string.IsNullOrEmpty(tbMeter.Text.Trim()) || string.IsNullOrEmpty(tbConsumption.Text.Trim()) || attachmentPath == null)
                 return null;
@@ -125,7 +125,7 @@ namespace RMS.ModuleElectricity
         /// Sends the selected record with the new consumption and, if a file was picked, the new
         /// attachment. The service finds the record by factory, module, meter and period start.
         /// </summary>
-        internal ApiResponse updateReading()
+        private ApiResponse updateReading()
         {
             if (lvReading.SelectedItems.Count == 0 || string.IsNullOrEmpty(tbConsumption.Text.Trim()))
                 return null;
