@@ -69,6 +69,28 @@ namespace RMS {
             }
         }
 
+        // DIMMED BACKDROP: shows the dialog over a darkened snapshot of the owner (black at alpha 153), then disposes it;
+        // the cover panel is removed when the dialog closes.
+        public static void ShowDimmed(Control owner, Form dialog) {
+            Bitmap bitmap = new Bitmap(owner.ClientRectangle.Width, owner.ClientRectangle.Height);
+            using (Graphics graphic = Graphics.FromImage(bitmap)) {
+                graphic.CompositingMode = CompositingMode.SourceOver;
+                graphic.CopyFromScreen(owner.PointToScreen(new Point(0, 0)), new Point(0, 0), owner.ClientRectangle.Size);
+                using (Brush solidBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black))) {
+                    graphic.FillRectangle(solidBrush, owner.ClientRectangle);
+                }
+            }
+            using (dialog)
+            using (Panel panel = new Panel()) {
+                panel.Location = new Point(0, 0);
+                panel.Size = owner.ClientRectangle.Size;
+                panel.BackgroundImage = bitmap;
+                owner.Controls.Add(panel);
+                panel.BringToFront();
+                dialog.ShowDialog();
+            }
+        }
+
         // GRADIENT BACKGROUND
         public static void Gradient_Paint(Object sender, PaintEventArgs e) {
             Panel pnl = sender as Panel;

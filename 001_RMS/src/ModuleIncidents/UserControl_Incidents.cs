@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using LorlaDor;
 using LorlaDor.Datasource;
@@ -136,39 +135,11 @@ namespace RMS.ModuleIncidents
             Helper.InitializeSeriesPoint(points);
         }
 
-        /// <summary>
-        /// Shows the dialog over a darkened snapshot of this control (black at alpha 153); the
-        /// cover panel is removed when the dialog closes.
-        /// </summary>
-        private void ShowDimmed(Form dialog)
-        {
-            Bitmap bitmap = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
-            using (Graphics graphic = Graphics.FromImage(bitmap))
-            {
-                graphic.CompositingMode = CompositingMode.SourceOver;
-                graphic.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
-                using (Brush solidBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
-                {
-                    graphic.FillRectangle(solidBrush, base.ClientRectangle);
-                }
-            }
-            using (Panel panel = new Panel())
-            {
-                panel.Location = new Point(0, 0);
-                panel.Size = base.ClientRectangle.Size;
-                panel.BackgroundImage = bitmap;
-                base.Controls.Add(panel);
-                panel.BringToFront();
-                dialog.StartPosition = FormStartPosition.CenterScreen;
-                dialog.ShowDialog();
-            }
-        }
-
         private void btnAddNew_Click(object sender, EventArgs e)
         {
             try
             {
-                ShowDimmed(new Dialog_Incident(null, FactoryCode(), EncodedBy()));
+                Helper.ShowDimmed(this, new Dialog_Incident(null, FactoryCode(), EncodedBy()));
                 // Reloads so a report added in the dialog shows up in the list, chart and count.
                 RefreshModule();
             }
@@ -196,7 +167,7 @@ namespace RMS.ModuleIncidents
                         "\n\nPreventive Measure: ", incident.preventive_measure, string.Format("\n\nLost Time: {0}", incident.has_lost_time == 1 ? "Yes" : "No"),
                         string.Format("\n\nLost Days: {0}\n\nTotal Expense: {1}", incident.lost_days, incident.total_expense.ToString("#,##0.00")),
                         "\n\nEncoded by: ", incident.encoded_by, "\n\n");
-                    ShowDimmed(new View_User(str, "Incident Report"));
+                    Helper.ShowDimmed(this, new View_User(str, "Incident Report") { StartPosition = FormStartPosition.CenterScreen });
                 }
                 else if (cbMenu.SelectedIndex == 1)
                 {
@@ -207,7 +178,7 @@ namespace RMS.ModuleIncidents
                     }
                     else
                     {
-                        ShowDimmed(new Dialog_Incident(incident, FactoryCode(), EncodedBy()));
+                        Helper.ShowDimmed(this, new Dialog_Incident(incident, FactoryCode(), EncodedBy()));
                         RefreshModule();
                     }
                 }

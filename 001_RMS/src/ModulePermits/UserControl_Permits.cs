@@ -5,7 +5,6 @@ using LorlaDor.Datasource;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace RMS.ModulePermits
@@ -69,40 +68,12 @@ namespace RMS.ModulePermits
             }
         }
 
-        /// <summary>
-        /// Shows the dialog over a dimmed snapshot of the control, then disposes it.
-        /// </summary>
-        private void ShowDimmed(Form dialog)
-        {
-            Bitmap bm = new Bitmap(ClientRectangle.Width, ClientRectangle.Height);
-            using (Graphics graphics = Graphics.FromImage(bm))
-            {
-                graphics.CompositingMode = CompositingMode.SourceOver;
-                graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), ClientRectangle.Size);
-                using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
-                {
-                    graphics.FillRectangle(backBrush, ClientRectangle);
-                }
-            }
-            using (dialog)
-            using (Panel pnlMask = new Panel())
-            {
-                pnlMask.Location = new Point(0, 0);
-                pnlMask.Size = ClientRectangle.Size;
-                pnlMask.BackgroundImage = bm;
-                Controls.Add(pnlMask);
-                pnlMask.BringToFront();
-                dialog.StartPosition = FormStartPosition.CenterScreen;
-                dialog.ShowDialog();
-            }
-        }
-
         private void btnAddNew_Click(object sender, EventArgs e)
         {
             try
             {
                 User user = Helper_User.fetchUser(Form_Main.loggedInUserId).data;
-                ShowDimmed(new Dialog_Permit(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), user.first_name + " " + user.last_name));
+                Helper.ShowDimmed(this, new Dialog_Permit(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), user.first_name + " " + user.last_name));
                 RefreshModule();
             }
             catch (Exception ex)
@@ -121,9 +92,9 @@ namespace RMS.ModulePermits
                 Permit permit = con_permit[lvReading.SelectedItems[0].Index];
                 if (cbMenu.SelectedIndex == 0)
                 {
-                    ShowDimmed(new View_User("Agency: " + permit.agency_name + "\n\nDate Issued: " + permit.date_issued.ToLongDateString() +
+                    Helper.ShowDimmed(this, new View_User("Agency: " + permit.agency_name + "\n\nDate Issued: " + permit.date_issued.ToLongDateString() +
                         "\n\nExpiry Date: " + (permit.date_issued == permit.expiry_date ? "N/A" : permit.expiry_date.ToLongDateString()) +
-                        "\n\nAttachment: " + permit.attachment + "\n\nEncoded by: " + permit.encoded_by + "\n", "Permits and Certificates"));
+                        "\n\nAttachment: " + permit.attachment + "\n\nEncoded by: " + permit.encoded_by + "\n", "Permits and Certificates") { StartPosition = FormStartPosition.CenterScreen });
                 }
                 else if (cbMenu.SelectedIndex == 1)
                 {

@@ -225,32 +225,6 @@ namespace RMS.ModuleWater
             Helper.Gradient_Paint_Extend(sender, e);
         }
         /// <summary>
-        /// Shows a modal window over a darkened snapshot of this control.
-        /// </summary>
-        private void ShowDimmed(Form form)
-        {
-            Bitmap bm = new Bitmap(ClientRectangle.Width, this.ClientRectangle.Height);
-            using (Graphics graphics = Graphics.FromImage(bm))
-            {
-                graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
-                graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                double opacityPercentage = 0.6;
-                using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
-                {
-                    graphics.FillRectangle(backBrush, this.ClientRectangle);
-                }
-            }
-            using (Panel pnlMask = new Panel())
-            {
-                pnlMask.Location = new Point(0, 0);
-                pnlMask.Size = this.ClientRectangle.Size;
-                pnlMask.BackgroundImage = bm;
-                this.Controls.Add(pnlMask);
-                pnlMask.BringToFront();
-                form.ShowDialog();
-            }
-        }
-        /// <summary>
         /// Distinct, non-empty meter names in first-seen order, for the dialog's meter list.
         /// </summary>
         private List<string> ReturnMeters()
@@ -271,7 +245,7 @@ namespace RMS.ModuleWater
             try
             {
                 // Add mode: the record id is -1.
-                ShowDimmed(new Dialog_Water(Helper_Water.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), ReturnMeters(), con_water, -1, true, selectedIndex) { StartPosition = FormStartPosition.CenterScreen });
+                Helper.ShowDimmed(this, new Dialog_Water(Helper_Water.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), ReturnMeters(), con_water, -1, true, selectedIndex) { StartPosition = FormStartPosition.CenterScreen });
                 RefreshModule();
             }
             catch (Exception ex)
@@ -350,7 +324,7 @@ namespace RMS.ModuleWater
                 }
                 report = report + string.Format("\n\nTotal Consumption: {0:#,##0.00}", total);
                 report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
-                ShowDimmed(new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
+                Helper.ShowDimmed(this, new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
             }
             catch (Exception err)
             {
@@ -370,7 +344,7 @@ namespace RMS.ModuleWater
                     total += con_annual_chart[i].total;
                 }
                 report = report + string.Format("\n\nTotal Consumption: {0:#,##0.00}", total);
-                ShowDimmed(new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
+                Helper.ShowDimmed(this, new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
             }
             catch (Exception err)
             {
@@ -390,7 +364,7 @@ namespace RMS.ModuleWater
                     average += con_annual_chart[i].average;
                 }
                 report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
-                ShowDimmed(new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
+                Helper.ShowDimmed(this, new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
             }
             catch (Exception err)
             {
@@ -422,7 +396,7 @@ namespace RMS.ModuleWater
                     "\n\nEncoded by: " + con_water[index].encoded_by +
                     "\n\nRemarks: " + (string.IsNullOrEmpty(con_water[index].remarks) ? "N/A" : con_water[index].remarks) +
                     "\n";
-                ShowDimmed(new View_User(summary, "Water") { StartPosition = FormStartPosition.CenterParent });
+                Helper.ShowDimmed(this, new View_User(summary, "Water") { StartPosition = FormStartPosition.CenterParent });
             }
         }
         private void DeleteReading()
@@ -455,7 +429,7 @@ namespace RMS.ModuleWater
                     // Only unsubmitted records (submitted == 0) can be edited.
                     if (con_water[selectedIndex].submitted == 0)
                     {
-                        ShowDimmed(new Dialog_Water(Helper_Water.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), ReturnMeters(), con_water, con_water[selectedIndex].id, false, selectedIndex) { StartPosition = FormStartPosition.CenterScreen });
+                        Helper.ShowDimmed(this, new Dialog_Water(Helper_Water.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), ReturnMeters(), con_water, con_water[selectedIndex].id, false, selectedIndex) { StartPosition = FormStartPosition.CenterScreen });
                         RefreshModule();
                     }
                     else
