@@ -4,10 +4,8 @@
 set -u
 cd "$(dirname "$0")"
 root=$PWD
-logs=/tmp/rms-logs; mkdir -p "$logs"
 export MONO_IOMAP=all
-
-wait_port() { for i in $(seq 1 120); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 1; done; echo "port $1 did not open"; return 1; }
+logs=/tmp/rms-logs; mkdir -p "$logs"
 
 # build
 dotnet build stubs/ComplianceService -c Release -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; echo "0 passed, 1 failed"; exit 1; }
@@ -20,19 +18,8 @@ done
 [ $status = 0 ] || { echo "0 passed, 1 failed"; exit 1; }
 
 # replacement services: compliance + datasource (5080), FTP store (2121), X display (:99); the web app (8080)
-if ! (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null; then
-  nohup dotnet run --no-build -c Release --project stubs/ComplianceService -- --urls http://127.0.0.1:5080 > "$logs/service.log" 2>&1 &
-fi
-if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
-  mkdir -p /tmp/rms-ftp
-  nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u compliance -P YOUR_FTP_PASSWORD -d /tmp/rms-ftp -w > "$logs/ftp.log" 2>&1 &
-fi
-export DISPLAY=${DISPLAY:-:99}
-if ! xdpyinfo -display "$DISPLAY" > /dev/null 2>&1; then
-  nohup Xvfb "$DISPLAY" -screen 0 1366x768x24 > "$logs/xvfb.log" 2>&1 &
-fi
-(exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null || scripts/web.sh start > "$logs/web.log" 2>&1 || cat "$logs/web.log" /tmp/rms-web-8080/fastcgi.log
-wait_port 5080 && wait_port 2121 || { cat "$logs"/*.log; echo "0 passed, 1 failed"; exit 1; }
+. scripts/services.sh || { echo "0 passed, 1 failed"; exit 1; }
+port_open 8080 || scripts/web.sh start > "$logs/web.log" 2>&1 || cat "$logs/web.log" /tmp/rms-web-8080/fastcgi.log
 
 # tests
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)

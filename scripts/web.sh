@@ -1,5 +1,5 @@
 #!/bin/sh
-# Starts or stops the train-reservation web app (001_RMS/web, built by `dotnet build 001_RMS/RMS.Web.csproj`):
+# Starts or stops the train-reservation web app (001_RMS/web, built by `dotnet build 001_RMS/RMS.Web.csproj` when it is not built):
 # fastcgi-mono-server4 behind nginx, both on 127.0.0.1.  Usage: scripts/web.sh start|stop
 # Ports: WEB_PORT (nginx, default 8080), FCGI_PORT (fastcgi, default 9000).
 set -e
@@ -9,6 +9,7 @@ fcgi=${FCGI_PORT:-9000}
 run=/tmp/rms-web-$port
 case "$1" in
 start)
+    [ -f $root/bin/RMS.Web.dll ] || dotnet build $root/../RMS.Web.csproj -nologo -v q
     mkdir -p $run
     cat > $run/nginx.conf <<CONF
 worker_processes 1;
