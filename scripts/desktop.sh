@@ -6,6 +6,6 @@ set -u
 cd "$(dirname "$0")/.."
 exe=001_RMS/bin/desktop/Debug/net48/RMS.exe
 [ -f $exe ] || dotnet build 001_RMS/RMS.csproj -nologo -v q || exit 1
+trap '[ -z "${started:-}" ] || kill $started 2> /dev/null' EXIT
 . scripts/services.sh || exit 1
-trap '[ -z "$started" ] || kill $started 2> /dev/null' EXIT
 MONO_IOMAP=all mono $exe
