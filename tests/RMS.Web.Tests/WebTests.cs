@@ -121,6 +121,14 @@ public class WebTests
         Assert.Contains("src=\"/Files/" + id + ",1.jpg\"", admin.Body);
         Assert.Equal(pic1, admin.Bytes("/Files/" + id + ".jpg"));
         Assert.Equal(pic2, admin.Bytes("/Files/" + id + ",1.jpg"));
+
+        // Only the admin adds trains and pictures.
+        Site anonymous = new Site();
+        Assert.Equal("false", anonymous.Get("/Admin/add_train?title=Anon" + Run + "&source=A&destination=B&date=2027-03-01&time=07:45").Body);
+        var other = new MultipartFormDataContent();
+        other.Add(new ByteArrayContent(pic2), "f", "c.jpg");
+        Assert.Equal("/Home/Login", anonymous.Send(HttpMethod.Post, "/Admin/Save", other).Path);
+        Assert.Equal(pic1, admin.Bytes("/Files/" + id + ".jpg"));
     }
 
     [Fact]
@@ -130,6 +138,10 @@ public class WebTests
         int id = AddTrain(admin, "Edit" + Run, "Quetta", "Sukkur");
         Assert.Contains("<td>" + id + "</td><td>Edit" + Run + "</td>", admin.Get("/Admin/SearchTrain?title=dit" + Run).Body);
         Assert.Contains("value=\"Edit" + Run + "\"", admin.Get("/Admin/EditTrain/" + id).Body);
+        Site user = NewUser("e" + Run);
+        user.Post("/Admin/EditTrainFun", "id", id.ToString(), "title", "User" + Run, "source", "Quetta", "destination", "Sukkur", "date", "2027-04-02", "time", "10:00");
+        Assert.Equal("/Home/Login", user.Get("/Admin/DeleteTrain/" + id).Path);
+        Assert.Contains("<td>" + id + "</td><td>Edit" + Run + "</td>", admin.Get("/Admin/ViewTrains").Body);
         admin.Post("/Admin/EditTrainFun", "id", id.ToString(), "title", "Edited" + Run, "source", "Quetta", "destination", "Sukkur", "date", "2027-04-02", "time", "10:00");
         Assert.Contains("<td>" + id + "</td><td>Edited" + Run + "</td><td>Quetta</td><td>Sukkur</td><td>2027-04-02</td><td>10:00</td>", admin.Body);
         Assert.Equal("/Admin/ViewTrains", admin.Get("/Admin/DeleteTrain/" + id).Path);
@@ -189,6 +201,9 @@ public class WebTests
 
         string ticket = Find(user.Get("/Home/ViewTickets").Body, "<td>(\\d+)</td><td>Book" + Run + "</td><td>Economy</td><td>2</td>");
         Site other = NewUser("o" + Run);
+        Assert.Equal("/Home/PickSeat/" + cid, other.Get("/Home/BookTicket?seat=2&train_id=" + tid + "&class_id=" + cid).Path);
+        Assert.Equal("/Home/ViewTickets", other.Get("/Home/PrintTicket").Path);
+        Assert.Equal("/Home/Login", new Site().Get("/Home/PrintTicket").Path);
         other.Get("/Home/CancelTicket/" + ticket);
         Assert.Contains("<td>" + ticket + "</td>", user.Get("/Home/ViewTickets").Body);
         Assert.Equal("/Home/ViewTickets", user.Get("/Home/CancelTicket/" + ticket).Path);
@@ -201,9 +216,14 @@ public class WebTests
     {
         string name = "k" + Run;
         int tid = AddTrain(Admin(), "Block" + Run, "Hyderabad", "Karachi");
-        NewUser(name);
+        Site ordinary = NewUser(name);
+        string cid = Find(ordinary.Get("/Home/PickClass/" + tid).Body, "href=\"/Home/PickSeat/(\\d+)\"");
         Site admin = Admin();
         string id = Find(admin.Get("/Admin/ViewUsers").Body, "<td>(\\d+)</td><td>" + name + "</td>");
+        Assert.Equal("false", new Site().Get("/Admin/SearchUsers?name=" + name).Body);
+        Assert.Equal("false", ordinary.Get("/Admin/SearchUsers?name=" + name).Body);
+        Assert.Equal("/Home/Login", ordinary.Get("/Admin/BlockUser/" + id).Path);
+        Assert.Equal("/Home/Login", ordinary.Get("/Admin/DeleteUser/" + id).Path);
         Assert.Contains("<td>" + id + "</td><td>" + name + "</td><td>pw</td><td>" + name + "@example.org</td><td>4711</td><td>Unblocked</td>", admin.Get("/Admin/SearchUsers?name=" + name).Body);
         Assert.Contains("ConfirmBlock(" + id + ")", admin.Body);
 
@@ -212,6 +232,8 @@ public class WebTests
         Site user = new Site().LogIn(name, "pw");
         Assert.Equal("/Home/Blocked", user.Get("/Home/PickClass/" + tid).Path);
         Assert.Equal("/Home/Blocked", user.Get("/Home/Contact").Path);
+        Assert.Equal("/Home/Blocked", user.Get("/Home/BookTicket?seat=1&train_id=" + tid + "&class_id=" + cid).Path);
+        Assert.DoesNotContain("<span class=\"seat taken\">1</span>", ordinary.Get("/Home/PickSeat/" + cid).Body);
 
         admin.Get("/Admin/DeleteUser/" + id);
         Assert.DoesNotContain("<td>" + name + "</td>", admin.Body);

@@ -22,9 +22,15 @@ namespace RMS.Controllers
             rp = obj;
         }
 
+        // The admin pages are for the admin account alone; log_in keeps the account type in the session.
+        private bool IsAdmin()
+        {
+            return Session["id"] != null && "admin".Equals(Session["type"]);
+        }
+
         public ActionResult Index()
         {
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -34,6 +40,10 @@ namespace RMS.Controllers
         [HttpPost]
         public ActionResult Save(HttpPostedFileBase f)
         {
+            if (!IsAdmin())
+            {
+                return RedirectToAction("Login", "Home");
+            }
             int tid = rp.GetMaxTrainId();
             for (int i = 0; i < Request.Files.Count; i++)
             {
@@ -49,7 +59,7 @@ namespace RMS.Controllers
         public ActionResult AddTrain()
         {
             
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -57,6 +67,10 @@ namespace RMS.Controllers
         }
         public JsonResult add_train(string title, string source, string destination, string date, string time)
         {
+            if (!IsAdmin())
+            {
+                return Json(false, JsonRequestBehavior.AllowGet);
+            }
             train t = new train();
             t.title = title;
             t.destination = destination;
@@ -70,10 +84,18 @@ namespace RMS.Controllers
 
         public ActionResult AddClass()
         {
+            if (!IsAdmin())
+            {
+                return RedirectToAction("Login", "Home");
+            }
             return View();
         }
         public JsonResult add_class(string title, int seats, int price)
         {
+            if (!IsAdmin())
+            {
+                return Json(false, JsonRequestBehavior.AllowGet);
+            }
             int MaxTrainId = rp.GetMaxTrainId();
             tclass t = new tclass();
             t.title = title;
@@ -89,7 +111,7 @@ namespace RMS.Controllers
         public ActionResult ViewTrains()
         {
            
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -128,7 +150,7 @@ namespace RMS.Controllers
         public ActionResult ViewUsers()
         {
 
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -137,6 +159,10 @@ namespace RMS.Controllers
         }
         public JsonResult SearchUsers(string name)
         {
+            if (!IsAdmin())
+            {
+                return Json(false, JsonRequestBehavior.AllowGet);
+            }
             List<user> userList = rp.SearchUsers(name.Trim());
             String table = "<thead><tr><th>Id</th><th>Username</th><th>Password</th><th>Email</th><th>Account no</th><th>Status</th><th>Block</th><th>Delete</th></tr></thead>";
             foreach (user u in userList)
@@ -150,7 +176,7 @@ namespace RMS.Controllers
         public ActionResult DeleteTrain(int id)
         {
 
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -161,7 +187,7 @@ namespace RMS.Controllers
         public ActionResult DeleteUser(int id)
         {
            
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -172,11 +198,15 @@ namespace RMS.Controllers
         public ActionResult EditTrain(int id)
         {
           
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
             train t = rp.GetTrain(id);
+            if (t == null)
+            {
+                return RedirectToAction("ViewTrains", "Admin");
+            }
             t.title = t.title.Trim();
             t.destination = t.destination.Trim();
             t.source = t.source.Trim();
@@ -188,6 +218,10 @@ namespace RMS.Controllers
         [HttpPost]
         public ActionResult EditTrainFun(train obj)
         {
+            if (!IsAdmin())
+            {
+                return RedirectToAction("Login", "Home");
+            }
             rp.EditTrain(obj);
             return RedirectToAction("ViewTrains", "Admin");
         }
@@ -195,7 +229,7 @@ namespace RMS.Controllers
         public ActionResult BlockUser(int id)
         {
             
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -206,7 +240,7 @@ namespace RMS.Controllers
         public ActionResult ViewMsgs()
         {
           
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -217,7 +251,7 @@ namespace RMS.Controllers
         public ActionResult MsgDetail(int id)
         {
            
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }
@@ -227,7 +261,7 @@ namespace RMS.Controllers
         public ActionResult MsgDelete(int id)
         {
           
-            if (Session["id"] == null)
+            if (!IsAdmin())
             {
                 return RedirectToAction("Login", "Home");
             }

@@ -123,6 +123,7 @@ namespace RMS.Controllers
             Session["name"] = usr.username;
             Session["status"] = usr.status;
             string type = usr.type.Trim();
+            Session["type"] = type;
             if (type.Equals("admin"))
             {
                 return RedirectToAction("Index", "Admin");
@@ -175,6 +176,14 @@ namespace RMS.Controllers
             {
                 return RedirectToAction("Login", "Home");
             }
+            if (Session["status"].ToString().Trim().Equals("Blocked"))
+            {
+                return RedirectToAction("Blocked", "Home");
+            }
+            if (rp.GetReservedSeats(class_id).Contains(seat))
+            {
+                return RedirectToAction("PickSeat", "Home", new { id = class_id });
+            }
             int userid = Convert.ToInt32(Session["id"]);
             train t = rp.GetTrain(train_id);
             tclass c = rp.GetTClass(class_id);
@@ -193,8 +202,17 @@ namespace RMS.Controllers
         }
         public ActionResult PrintTicket()
         {
-            int id = rp.GetMaxTicketId();
+            if (Session["id"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            // The newest ticket of the signed-in user, not the newest of all users.
+            int id = rp.TicketList(Convert.ToInt32(Session["id"])).Select(x => x.id).DefaultIfEmpty().Max();
             ticket tic = rp.GetTicket(id);
+            if (tic == null)
+            {
+                return RedirectToAction("ViewTickets", "Home");
+            }
             train t = rp.GetTrain(Convert.ToInt32(tic.train_id));
             ViewBag.destination = t.destination;
             ViewBag.source = t.source;
