@@ -2,6 +2,7 @@ using System;
 using RestSharp;
 using RestSharp.Serialization.Json;
 using System.Net;
+using System.Runtime.Serialization;
 
 namespace LorlaDor
 {
@@ -35,7 +36,14 @@ namespace LorlaDor
 
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                api_response = deserialize.Deserialize<ApiResponse>(response);
+                try
+                {
+                    api_response = deserialize.Deserialize<ApiResponse>(response) ?? api_response;
+                }
+                catch (SerializationException)
+                {
+                    // An empty body or one that is not JSON, such as a proxy's error page, carries no message.
+                }
                 api_response.success = false;
             }
             else
@@ -57,7 +65,14 @@ namespace LorlaDor
 
             request.AddParameter("Authorization", "Bearer " + access_token, ParameterType.HttpHeader);
             IRestResponse response = client.Execute(request);
-            api_response = deserialize.Deserialize<ApiResponse>(response);
+            try
+            {
+                api_response = deserialize.Deserialize<ApiResponse>(response) ?? api_response;
+            }
+            catch (SerializationException)
+            {
+                // An empty body or one that is not JSON carries no message; the status still decides.
+            }
 
             if (response.StatusCode != HttpStatusCode.OK)
             {

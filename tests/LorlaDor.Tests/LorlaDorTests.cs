@@ -1,5 +1,9 @@
 using System.Collections.Generic;
 using System.Configuration;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using LorlaDor;
 using LorlaDor.Datasource;
 using RestSharp;
@@ -48,6 +52,30 @@ namespace LorlaDor.Tests
             Assert.All(active, e => Assert.True(e.active));
         }
 
+        // Answers every request on a free local port with the given status and body; returns its address.
+        static string Answering(int status, string body)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            http.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext c = http.GetContext();
+                    byte[] bytes = Encoding.UTF8.GetBytes(body);
+                    c.Response.StatusCode = status;
+                    c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    c.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            return "http://127.0.0.1:" + port;
+        }
+
         [Fact]
         public void Execute_deserialises_a_success_and_flags_a_refusal()
         {
@@ -57,6 +85,14 @@ namespace LorlaDor.Tests
 
             ApiResponse refused = Compliance().Execute<Login>(FindUser("wrong"));
             Assert.False(refused.success);
+
+            // A refusal whose body is empty or not JSON (a proxy's error page) is still a failed response.
+            foreach (string body in new[] { "", "<html>Bad Gateway</html>" })
+            {
+                RequestApi api = new RequestApi(new ApiConfiguration(Answering(502, body), "YOUR_API_KEY"));
+                Assert.False(api.Execute<Login>(new RestRequest("/api/user/fetchUser/1")).success);
+                Assert.False(api.ExecuteNonResult(new RestRequest("/api/user/fetchUser/1")).success);
+            }
         }
 
         [Fact]

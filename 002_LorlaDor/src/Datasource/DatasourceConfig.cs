@@ -8,15 +8,15 @@ namespace LorlaDor.Datasource
         public DatasourceConfig () : base()
         {
             access_token = "YOUR_ACCESS_TOKEN";
-            BaseUrl = "http://datasource.example";
+            BaseUrl = "https://datasource.example";
            
             if (IsProduction)
             {
-                BaseUrl = "http://datasource.example";
+                BaseUrl = "https://datasource.example";
             }
             else
             {
-                BaseUrl = "http://dummy-datasource.example";
+                BaseUrl = "https://dummy-datasource.example";
             }
 
             // The appSettings of the program that uses the library point the service at this machine.
