@@ -53,10 +53,11 @@ namespace RMS
         {
             response = Helper_User.fetchUser(loggedInUserId);
 
-            if (((User)response.data).first_name == null)
+            if (response.data == null || ((User)response.data).first_name == null)
             {
                 MessageBox.Show("Unable to connect to server!", "Please contact your administrator");
                 Close();
+                return;
             }
 
             SetUserAccessibility();

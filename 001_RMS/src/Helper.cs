@@ -80,6 +80,7 @@ namespace RMS {
                     graphic.FillRectangle(solidBrush, owner.ClientRectangle);
                 }
             }
+            using (bitmap)
             using (dialog)
             using (Panel panel = new Panel()) {
                 panel.Location = new Point(0, 0);
@@ -155,7 +156,7 @@ namespace RMS {
         public static void alignListViewWithPic(ListView lv) {
             try {
                 // The list is hidden while rows and columns change and shown again at the end; an
-                // exception leaves it hidden.
+                // exception leaves it hidden and is reported.
                 lv.Visible = false;
                 // True when the list is empty; the content resize and the width padding are both
                 // skipped then, so empty columns keep their header widths.
@@ -165,10 +166,12 @@ namespace RMS {
                     lv.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 }
 
+                // One font serves every row.
+                Font font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                 foreach (ListViewItem row in lv.Items) {
                     var row2 = row; // color
                     row2.BackColor = (row2.Index % 2 == 0 ? Color.FromArgb(242, 248, 255) : Color.White);
-                    row.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    row.Font = font;
                 }
 
                 // Aligning column sizes
@@ -194,7 +197,8 @@ namespace RMS {
                 lv.Visible = true;
                 // Mono hides the header of a list laid out while hidden; laying it out again shows it.
                 lv.BeginUpdate(); lv.EndUpdate();
-            } catch (Exception) {
+            } catch (Exception ex) {
+                Helper.MessageError(ex.Message);
             }
 
         }
@@ -210,9 +214,10 @@ namespace RMS {
                     // set the widths.
                     lv.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
                 }
+                Font font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                 foreach (ListViewItem row in lv.Items) {
                     row.BackColor = (row.Index % 2 == 0 ? Color.FromArgb(242, 248, 255) : Color.White);
-                    row.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    row.Font = font;
                     double val;
                     // The third column is expected to hold a number; any other non-empty text,
                     // such as a placeholder, greys the row out over its stripe colour.
@@ -257,9 +262,8 @@ namespace RMS {
             }
 
             // Drops everything up to the first comma and the space after it, so "Monday, March 4,
-            // 2019" becomes "March 4, 2019". Without a comma the index stays 0 and the first two
-            // characters are cut.
-            return (longDateString.Remove(0, index + 2));
+            // 2019" becomes "March 4, 2019". Without a comma the string is returned whole.
+            return (index == 0 ? longDateString : longDateString.Remove(0, index + 2));
         }
         public static string UpperCaseWords(string value) {
             char[] array = value.ToCharArray();

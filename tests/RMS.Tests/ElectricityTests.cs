@@ -109,6 +109,13 @@ namespace RMS.Tests
             var uc = Screen(2018);
             F(uc, "lvReading").Items[0].Selected = true;
             Assert.Matches(@"Consumption: 300\s+Date: .*\s+Encoded by: System Administrator", Answer(uc, "ClickView"));
+            // View picked from the row's menu, twice running: both times it shows.
+            for (int i = 0; i < 2; i++)
+                Assert.Contains("Consumption: 300", Answer(uc, null, () =>
+                {
+                    uc.GetType().GetMethod("lvReading_MouseDoubleClick", Any).Invoke(uc, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, 5, 40, 0) });
+                    F(uc, "cbMenu").SelectedIndex = 0;
+                }));
         }
 
         [Fact]
@@ -158,9 +165,17 @@ namespace RMS.Tests
             Seed(2014);
             var uc = Screen(2014);
             Assert.Matches(@"Total Consumption: 400\.00\s+Average Consumption: 200\.00", Answer(uc, "chartDailyConsumption_Click"));
+            Answer(Dialog("M1", "10", "5", new DateTime(2014, 5, 5)), "btnSave_Click");
             F(uc, "dtpYear").Value = new DateTime(2014, 6, 1);
-            Assert.Contains("Total Consumption: 400.00", Answer(uc, "chartMonthlyTotal_Click"));
-            Assert.Contains("Average Consumption: 200.00", Answer(uc, "chartMonthlyAverage_Click"));
+            Assert.Contains("Total Consumption: 450.00", Answer(uc, "chartMonthlyTotal_Click"));
+            // The average over the months with readings (May 50, March 200), not their sum.
+            Assert.Contains("Average Consumption: 125.00", Answer(uc, "chartMonthlyAverage_Click"));
+
+            // Only zero readings: the average card shows 0, not NaN.
+            foreach (Electricity e in Helper_Electricity.getFactoryReading(new Electricity { factory_code = "F03", startDate = Day(2012, 1), endDate = Day(2012, 31) }).data)
+                Helper_Electricity.deleteReading(e.id);
+            Answer(Dialog("M1", "0", "3", Day(2012, 5)), "btnSave_Click");
+            Assert.Equal("0.00", F(Screen(2012), "labelAverageConsumption").Text);
         }
 
         [Fact]

@@ -151,6 +151,26 @@ namespace RMS.Tests
             Form login = Application.OpenForms.Cast<Form>().Single(f => f is Form_Login && f.Visible);
             Assert.True(main.IsDisposed);
             login.Hide();
+
+            // With no profile from the service: the message, then the window closes back to sign-in without loading on.
+            Form_Main.loggedInUserId = -1;
+            var lost = new Form_Main();
+            List<string> shown = Answering(DialogResult.OK, lost.Show);
+            Assert.Single(shown, "Please contact your administrator");
+            Assert.DoesNotContain("Main Form", shown);
+            Assert.True(lost.IsDisposed);
+            Application.OpenForms.Cast<Form>().Single(f => f is Form_Login && f.Visible).Hide();
+        }
+
+        [Fact]
+        public void Helper_reports_a_list_it_cannot_align_and_keeps_a_date_without_a_comma_whole()
+        {
+            var lv = new ListView();
+            lv.Columns.Add("");
+            lv.Items.Add("row");
+            Assert.Equal(new[] { "Error" }, Answering(DialogResult.OK, () => Helper.alignListViewWithPic(lv)));
+            Assert.Equal("March 4, 2019", Helper.returnDateWithouDay("Monday, March 4, 2019"));
+            Assert.Equal("4 mars 2019", Helper.returnDateWithouDay("4 mars 2019"));
         }
     }
 }

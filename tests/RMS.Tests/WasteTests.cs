@@ -132,6 +132,11 @@ namespace RMS.Tests
         public void Add_dialog_saves_0_submits_1()
         {
             Seed(7);
+            var bad = new Dialog_Waste("F03", "Tester");
+            Fill(bad, "Added", ".", 7);
+            Call(bad, "btnAdd_Click"); // not a number: no entry, no crash
+            Assert.Empty(F<List<Waste>>(bad, "con_waste"));
+            bad.Dispose();
             foreach (var submit in new[] { "btnSave_Click", "btnSubmit_Click" })
             {
                 var dialog = new Dialog_Waste("F03", "Tester");

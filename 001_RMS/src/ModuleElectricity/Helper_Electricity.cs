@@ -272,11 +272,11 @@ namespace RMS.ModuleElectricity
                             // list order wins.
                             consumption = container[i].consumption.ToString("#,##0.00");
                         }
-                        else if (String.IsNullOrEmpty(container[i].meter_name))
+                        else if (String.IsNullOrEmpty(container[i].meter_name) && consumption == "")
                         {
                             // A row without a meter name fills every meter column for that date
-                            // with its remarks, because the name check above fails for any
-                            // non-empty meterName.
+                            // that has no reading with its remarks, because the name check above
+                            // fails for any non-empty meterName.
                             consumption = container[i].remarks;
                         }
                     }

@@ -114,8 +114,7 @@ namespace RMS.ModuleElectricity
         }
         /// <summary>
         /// Readings, the daily chart and then the yearly report are reloaded in that order. Any
-        /// exception is swallowed without a message, so the screen keeps whatever was loaded before
-        /// the failure.
+        /// exception is reported; the screen keeps whatever was loaded before the failure.
         /// </summary>
         private void RefreshModule()
         {
@@ -152,9 +151,8 @@ namespace RMS.ModuleElectricity
 
                     // The average divides by the count of rows with non-zero consumption, so zero
                     // readings add nothing and do not pull it down. For example, 100, 0 and 50
-                    // give a total of 150 and an average of 75. If there are rows but all are
-                    // zero, this is 0/0 and shows "NaN". An empty list leaves it at 0.
-                    average_consumption = total_consumption / counter;
+                    // give a total of 150 and an average of 75. With no non-zero row it is 0.
+                    average_consumption = counter > 0 ? total_consumption / counter : 0;
                 }
                 // "#,##0.00" renders 1234.5 as "1,234.50".
                 labelTotalConsumption.Text = total_consumption.ToString("#,##0.00");
@@ -163,9 +161,14 @@ namespace RMS.ModuleElectricity
                 RefreshAnnualReportOnTotal(chartMonthlyTotal, con_annual_chart);
                 RefreshAnnualReportOnAverage(chartMonthlyAverage, con_annual_chart);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // The constructor's first refresh runs before Load has filled the month names and
+                // fails each time; only refreshes of the shown screen are reported.
+                if (Created)
+                {
+                    Helper.MessageError(ex.Message, "Electricity Module");
+                }
             }
         }
         /// <summary>
@@ -325,6 +328,7 @@ namespace RMS.ModuleElectricity
                 }
                 // Disposing the mask when the dialog closes also removes it from Controls, which
                 // uncovers the screen again.
+                using (bm)
                 using (Panel pnlMask = new Panel())
                 {
                     pnlMask.Location = new Point(0, 0);
@@ -333,7 +337,8 @@ namespace RMS.ModuleElectricity
                     this.Controls.Add(pnlMask);
                     pnlMask.BringToFront();
                     // Add mode: the record id is passed as -1 together with true.
-                    new Dialog_Electricity(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), m, con_electricties, -1, true, selectedIndex) { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
+                    using (Dialog_Electricity dialog = new Dialog_Electricity(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), m, con_electricties, -1, true, selectedIndex) { StartPosition = FormStartPosition.CenterScreen })
+                        dialog.ShowDialog();
                 }
                 // This reloads after the dialog closes, whatever the dialog's result.
                 RefreshModule();
@@ -404,7 +409,8 @@ namespace RMS.ModuleElectricity
         private void buttonAttach_Click(object sender, EventArgs e)
         {
             // This passes the position in the filtered factory list, not a factory code.
-            new Dialog_External(menuFactories.SelectedIndex, dtpStart.Value,dtpEnd.Value, "electricity") { StartPosition = FormStartPosition.CenterScreen }.ShowDialog();
+            using (Dialog_External dialog = new Dialog_External(menuFactories.SelectedIndex, dtpStart.Value,dtpEnd.Value, "electricity") { StartPosition = FormStartPosition.CenterScreen })
+                dialog.ShowDialog();
         }
         private UserControl_Electricity.ChartReport generateReport()
         {
@@ -437,7 +443,7 @@ namespace RMS.ModuleElectricity
                         counter += 1;
                     }
 
-                    average = total / counter;
+                    average = counter > 0 ? total / counter : 0;
                 }
                 report = report + string.Format("\n\nTotal Consumption: {0:#,##0.00}", total);
                 report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
@@ -452,6 +458,7 @@ namespace RMS.ModuleElectricity
                         graphics.FillRectangle(backBrush, this.ClientRectangle);
                     }
                 }
+                using (bm)
                 using (Panel pnlMask = new Panel())
                 {
                     pnlMask.Location = new Point(0, 0);
@@ -459,7 +466,8 @@ namespace RMS.ModuleElectricity
                     pnlMask.BackgroundImage = bm;
                     this.Controls.Add(pnlMask);
                     pnlMask.BringToFront();
-                    new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
+                    using (View_User dialog = new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent })
+                        dialog.ShowDialog();
                 }
             }
             catch (Exception err)
@@ -491,6 +499,7 @@ namespace RMS.ModuleElectricity
                     graphics.FillRectangle(backBrush, this.ClientRectangle);
                 }
             }
+            using (bm)
             using (Panel pnlMask = new Panel())
             {
                 pnlMask.Location = new Point(0, 0);
@@ -498,7 +507,8 @@ namespace RMS.ModuleElectricity
                 pnlMask.BackgroundImage = bm;
                 this.Controls.Add(pnlMask);
                 pnlMask.BringToFront();
-                new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
+                using (View_User dialog = new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent })
+                    dialog.ShowDialog();
             }
         }
 
@@ -508,14 +518,20 @@ namespace RMS.ModuleElectricity
             try
             {
                 double average = 0;
+                double recorded_month = 0;
                 for (int i = 0; i < month_names.Count; i++)
                 {
                     // This is indexed the same way as the totals report and needs at least 12
                     // entries.
                     report = report + string.Format("{0}: {1:#,##0.00}\n\n", month_names[i], con_annual_chart[i].average);
                     average += con_annual_chart[i].average;
+                    // Months without readings do not pull the average down.
+                    if (con_annual_chart[i].average != 0)
+                    {
+                        recorded_month += 1;
+                    }
                 }
-                report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
+                report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", recorded_month > 0 ? average / recorded_month : 0);
                 Bitmap bm = new Bitmap(ClientRectangle.Width, this.ClientRectangle.Height);
                 using (Graphics graphics = Graphics.FromImage(bm))
                 {
@@ -527,6 +543,7 @@ namespace RMS.ModuleElectricity
                         graphics.FillRectangle(backBrush, this.ClientRectangle);
                     }
                 }
+                using (bm)
                 using (Panel pnlMask = new Panel())
                 {
                     pnlMask.Location = new Point(0, 0);
@@ -534,7 +551,8 @@ namespace RMS.ModuleElectricity
                     pnlMask.BackgroundImage = bm;
                     this.Controls.Add(pnlMask);
                     pnlMask.BringToFront();
-                    new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
+                    using (View_User dialog = new View_User(report, "Electricity") { StartPosition = FormStartPosition.CenterParent })
+                        dialog.ShowDialog();
                 }
             }
             catch (Exception err)
@@ -544,11 +562,12 @@ namespace RMS.ModuleElectricity
         }
         /// <summary>
         /// Opens the action menu 29 pixels, the menu's height, above the click and remembers the
-        /// row. SelectedIndexChanged fires only when the choice differs from the last one, so
-        /// picking the same action twice in a row does nothing.
+        /// row. The menu is cleared first, so picking the same action as last time still raises
+        /// SelectedIndexChanged.
         /// </summary>
         private void lvReading_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            cbMenu.SelectedIndex = -1;
             cbMenu.Location = new Point(e.Location.X, e.Location.Y - 29);
             cbMenu.DroppedDown = true;
             selectedIndex = lvReading.SelectedItems[0].Index;
@@ -584,6 +603,7 @@ namespace RMS.ModuleElectricity
                             graphics.FillRectangle(backBrush, this.ClientRectangle);
                         }
                     }
+                    using (bm)
                     using (Panel pnlMask = new Panel())
                     {
                         pnlMask.Location = new Point(0, 0);
@@ -591,7 +611,8 @@ namespace RMS.ModuleElectricity
                         pnlMask.BackgroundImage = bm;
                         this.Controls.Add(pnlMask);
                         pnlMask.BringToFront();
-                        new View_User(summary, "Electricity") { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
+                        using (View_User dialog = new View_User(summary, "Electricity") { StartPosition = FormStartPosition.CenterParent })
+                            dialog.ShowDialog();
                     }
                 }
             }
@@ -608,13 +629,17 @@ namespace RMS.ModuleElectricity
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // This deletes by the id of the selected entry. The view refreshes and the
-                    // message appears only when the call reports success; otherwise nothing is
+                    // message appears only when the call reports success; otherwise the error is
                     // shown.
                     ApiResponse res = Helper_Electricity.deleteReading(con_electricties[lvReading.SelectedItems[0].Index].id);
                     if (res.success)
                     {
                         RefreshModule();
                         Helper.GenericMessage("Successfully Removed!");
+                    }
+                    else
+                    {
+                        Helper.MessageError(res.message, "Electricity Module");
                     }
                 }
             }
@@ -648,7 +673,7 @@ namespace RMS.ModuleElectricity
                             counter += 1;
                         }
                     }
-                    average = total / counter;
+                    average = counter > 0 ? total / counter : 0;
                 }
 
                 // This is a new list holding the same items, so removing rows below leaves
@@ -675,7 +700,8 @@ namespace RMS.ModuleElectricity
                     reading1 = reading1
                 };
 
-                new ElectricityReport(data).ShowDialog();
+                using (ElectricityReport dialog = new ElectricityReport(data))
+                    dialog.ShowDialog();
             }
             catch (Exception err)
             {
@@ -692,6 +718,11 @@ namespace RMS.ModuleElectricity
         {
             try
             {
+                // Cleared when the menu opens; that raises this event with no action picked.
+                if (cbMenu.SelectedIndex < 0)
+                {
+                    return;
+                }
                 if (cbMenu.SelectedIndex == 1)
                 {
                     // Only unsubmitted records (submitted == 0) can be edited. Any other value
@@ -717,6 +748,7 @@ namespace RMS.ModuleElectricity
                                 graphics.FillRectangle(backBrush, this.ClientRectangle);
                             }
                         }
+                        using (bm)
                         using (Panel pnlMask = new Panel())
                         {
                             pnlMask.Location = new Point(0, 0);
@@ -726,7 +758,8 @@ namespace RMS.ModuleElectricity
                             pnlMask.BringToFront();
                             // Unlike the add call, this passes the record id and false instead of
                             // -1 and true.
-                            new Dialog_Electricity(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), m, con_electricties, con_electricties[selectedIndex].id, false, selectedIndex) { StartPosition = FormStartPosition.CenterScreen}.ShowDialog();
+                            using (Dialog_Electricity dialog = new Dialog_Electricity(Helper_Electricity.ReturnFactoryCode(con_factory, menuFactories.Text.Trim()), m, con_electricties, con_electricties[selectedIndex].id, false, selectedIndex) { StartPosition = FormStartPosition.CenterScreen})
+                                dialog.ShowDialog();
                         }
                         RefreshModule();
                     }
@@ -741,7 +774,7 @@ namespace RMS.ModuleElectricity
                 }
                 else
                 {
-                    // Any index other than 0 or 1 deletes.
+                    // Index 2, Delete.
                     DeleteReading();
                 }
             }

@@ -89,6 +89,10 @@ namespace RMS.ModulePermits
         {
             try
             {
+                if (cbMenu.SelectedIndex < 0)
+                {
+                    return;
+                }
                 Permit permit = con_permit[lvReading.SelectedItems[0].Index];
                 if (cbMenu.SelectedIndex == 0)
                 {
@@ -122,6 +126,8 @@ namespace RMS.ModulePermits
 
         private void lvReading_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            // Cleared first so picking the same action again still raises SelectedIndexChanged.
+            cbMenu.SelectedIndex = -1;
             cbMenu.Location = new Point(e.Location.X, e.Location.Y - 29);
             cbMenu.DroppedDown = true;
         }

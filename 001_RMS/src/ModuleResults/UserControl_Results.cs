@@ -89,6 +89,10 @@ namespace RMS.ModuleResults
         {
             try
             {
+                if (cbMenu.SelectedIndex < 0)
+                {
+                    return;
+                }
                 Results result = con_result[lvReading.SelectedItems[0].Index];
                 if (cbMenu.SelectedIndex == 0)
                 {
@@ -121,6 +125,8 @@ namespace RMS.ModuleResults
 
         private void lvReading_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            // Cleared first so picking the same action again still raises SelectedIndexChanged.
+            cbMenu.SelectedIndex = -1;
             cbMenu.Location = new Point(e.Location.X, e.Location.Y - 29);
             cbMenu.DroppedDown = true;
         }

@@ -88,32 +88,38 @@ namespace RMS.ModuleWaste
         }
 
         /// <summary>
-        /// Each entry is saved with its own call. The dialog closes only when every call succeeds;
-        /// otherwise the whole list stays for another try.
+        /// Each entry is saved with its own call, and a saved entry leaves the list. The dialog closes
+        /// only when every call succeeds; otherwise the entries not saved stay for another try.
         /// </summary>
         private void saveOrSumit(bool submit)
         {
             if(con_waste.Count > 0)
             {
-                int count = 0;
+                int count = 0, total = con_waste.Count;
                 for (int i = 0; i < con_waste.Count; i++)
                 {
                     // The same flag goes on every entry before its save, so Save stores them all
                     // with 0 and Submit with 1.
                     con_waste[i].submitted = submit ? 1 : 0;
                     if (Helper_Waste.saveWasteRecord(con_waste[i]).success)
+                    {
+                        con_waste.RemoveAt(i--);
                         count++;
+                    }
                 }
 
-                Helper.GenericMessage(count == con_waste.Count ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
+                Helper.GenericMessage(count == total ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
 
-                if (count == con_waste.Count)
+                if (count == total)
                 {
                     successOperation = true;
                     Close();
                 }
                 else
+                {
                     successOperation = false;
+                    populateLVReading();
+                }
             }
             else
                 Helper.MessageError("Please add at least one entry first before saving!");
@@ -126,14 +132,15 @@ namespace RMS.ModuleWaste
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            // All three fields must be non-blank after trimming. If one is blank, the click
-            // silently does nothing.
-            if (!string.IsNullOrEmpty(tbWaste.Text.Trim()) && !string.IsNullOrEmpty(tbReceipt.Text.Trim()) && !string.IsNullOrEmpty(tbGeneration.Text.Trim()))
+            // All three fields must be non-blank after trimming and the generation a number. If
+            // not, the click silently does nothing.
+            double generation;
+            if (!string.IsNullOrEmpty(tbWaste.Text.Trim()) && !string.IsNullOrEmpty(tbReceipt.Text.Trim()) && double.TryParse(tbGeneration.Text.Trim(), out generation))
             {
                 Waste waste = new Waste()
                 {
                     waste_type = tbWaste.Text.Trim(),
-                    generation = double.Parse(tbGeneration.Text.Trim()),
+                    generation = generation,
                     receipt_number = tbReceipt.Text.Trim(),
                     date_disposed = dtpDate.Value,
                     factory_code = factory_code,

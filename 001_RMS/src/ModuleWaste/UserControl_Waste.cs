@@ -169,6 +169,7 @@ namespace RMS.ModuleWaste
 				}
 				// Disposing the cover panel at the end of the using block takes it off the
 				// control, which removes the dimming.
+				using (bitmap)
 				using (Panel panel = new Panel())
 				{
 					panel.Location = new Point(0, 0);
@@ -178,10 +179,11 @@ namespace RMS.ModuleWaste
 					panel.BringToFront();
 					// The dialog gets a factory code, looked up from the description shown in
 					// menuFactories.
-					new Dialog_Waste(RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str)
+					using (Dialog_Waste dialog = new Dialog_Waste(RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str)
 					{
 						StartPosition = FormStartPosition.CenterScreen
-					}.ShowDialog();
+					})
+						dialog.ShowDialog();
 				}
 				// Reloads so an entry added in the dialog shows up in the list, chart and total.
 				this.RefreshModule();
@@ -197,7 +199,8 @@ namespace RMS.ModuleWaste
 		/// </summary>
 		private void buttonAttach_Click(object sender, EventArgs e)
 		{
-			(new Form_Attachment("waste")).ShowDialog();
+			using (Form_Attachment dialog = new Form_Attachment("waste"))
+				dialog.ShowDialog();
 		}
 
 		private void buttonRefresh_Click(object sender, EventArgs e)
@@ -223,7 +226,8 @@ namespace RMS.ModuleWaste
 					total_consumption = single,
 					reading3 = this.con_waste
 				};
-				(new Report_Waste(report)).ShowDialog();
+				using (Report_Waste dialog = new Report_Waste(report))
+					dialog.ShowDialog();
 			}
 			catch (Exception exception)
 			{
@@ -235,7 +239,12 @@ namespace RMS.ModuleWaste
 		{
 			try
 			{
-				// Index 1 is Update, index 0 is View, and anything else is Delete.
+				// Index 1 is Update, index 0 is View, and anything else is Delete; none, when the
+				// menu is cleared on opening, does nothing.
+				if (this.cbMenu.SelectedIndex < 0)
+				{
+					return;
+				}
 				if (this.cbMenu.SelectedIndex != 1)
 				{
 					if (this.cbMenu.SelectedIndex != 0)
@@ -265,6 +274,7 @@ namespace RMS.ModuleWaste
 									graphic.FillRectangle(solidBrush, base.ClientRectangle);
 								}
 							}
+							using (bitmap)
 							using (Panel panel = new Panel())
 							{
 								panel.Location = new Point(0, 0);
@@ -272,10 +282,11 @@ namespace RMS.ModuleWaste
 								panel.BackgroundImage = bitmap;
 								base.Controls.Add(panel);
 								panel.BringToFront();
-								(new View_User(str, "Waste Generation")
+								using (View_User dialog = new View_User(str, "Waste Generation")
 								{
 									StartPosition = FormStartPosition.CenterParent
-								}).ShowDialog();
+								})
+									dialog.ShowDialog();
 							}
 						}
 					}
@@ -304,6 +315,7 @@ namespace RMS.ModuleWaste
 								graphic1.FillRectangle(solidBrush1, base.ClientRectangle);
 							}
 						}
+						using (bitmap1)
 						using (Panel panel1 = new Panel())
 						{
 							panel1.Location = new Point(0, 0);
@@ -311,10 +323,11 @@ namespace RMS.ModuleWaste
 							panel1.BackgroundImage = bitmap1;
 							base.Controls.Add(panel1);
 							panel1.BringToFront();
-							(new Dialog_Update(this.con_waste[num1], RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str1)
+							using (Dialog_Update dialog = new Dialog_Update(this.con_waste[num1], RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str1)
 							{
 								StartPosition = FormStartPosition.CenterScreen
-							}).ShowDialog();
+							})
+								dialog.ShowDialog();
 						}
 						// Reloads after the update dialog closes so edits show up.
 						this.RefreshModule();
@@ -357,6 +370,7 @@ namespace RMS.ModuleWaste
 						graphic.FillRectangle(solidBrush, base.ClientRectangle);
 					}
 				}
+				using (bitmap)
 				using (Panel panel = new Panel())
 				{
 					panel.Location = new Point(0, 0);
@@ -364,10 +378,11 @@ namespace RMS.ModuleWaste
 					panel.BackgroundImage = bitmap;
 					base.Controls.Add(panel);
 					panel.BringToFront();
-					(new View_User(empty, "Waste Generation")
+					using (View_User dialog = new View_User(empty, "Waste Generation")
 					{
 						StartPosition = FormStartPosition.CenterParent
-					}).ShowDialog();
+					})
+						dialog.ShowDialog();
 				}
 			}
 			catch (Exception exception)
@@ -452,6 +467,8 @@ namespace RMS.ModuleWaste
 		{
 			// cbMenu is 29 px tall, so this offset places the action menu just above the cursor
 			// before it drops down.
+			// Cleared first so picking the same action again still raises SelectedIndexChanged.
+			this.cbMenu.SelectedIndex = -1;
 			this.cbMenu.Location = new System.Drawing.Point(e.Location.X, e.Location.Y - 29);
 			this.cbMenu.DroppedDown = true;
 			this.selectedIndex = this.lvReading.SelectedItems[0].Index;

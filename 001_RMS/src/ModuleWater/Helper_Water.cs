@@ -383,8 +383,8 @@ namespace RMS.ModuleWater
                     {
                         consumption = container[x].reading.ToString("#,##0.00");
                     }
-                    //store remarks
-                    else if (string.IsNullOrEmpty(container[x].meter_name))
+                    //store remarks, unless the meter has a reading that day
+                    else if (string.IsNullOrEmpty(container[x].meter_name) && consumption == "")
                     {
                         consumption = container[x].remarks;
                     }

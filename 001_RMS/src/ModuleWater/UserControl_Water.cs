@@ -66,8 +66,8 @@ namespace RMS.ModuleWater
             }
         }
         /// <summary>
-        /// Readings, the daily chart, the yearly report and the cards are reloaded; a failure keeps
-        /// what was loaded before.
+        /// Readings, the daily chart, the yearly report and the cards are reloaded; a failure is
+        /// reported and keeps what was loaded before.
         /// </summary>
         private void RefreshModule()
         {
@@ -102,7 +102,7 @@ namespace RMS.ModuleWater
                         }
                     }
                     // Zero readings are not counted in the average.
-                    average_consumption = total_consumption / counter;
+                    average_consumption = counter > 0 ? total_consumption / counter : 0;
                 }
                 labelTotalConsumption.Text = total_consumption.ToString("#,##0.00");
                 labelAverageConsumption.Text = average_consumption.ToString("#,##0.00");
@@ -110,9 +110,14 @@ namespace RMS.ModuleWater
                 RefreshAnnualReportOnTotal(chartMonthlyTotal, con_annual_chart);
                 RefreshAnnualReportOnAverage(chartMonthlyAverage, con_annual_chart);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // The constructor's first refresh runs before Load has filled the month names and
+                // fails each time; only refreshes of the shown screen are reported.
+                if (Created)
+                {
+                    Helper.MessageError(ex.Message, "Water Module");
+                }
             }
         }
         private void RefreshAnnualReportOnTotal(System.Windows.Forms.DataVisualization.Charting.Chart chart, List<Water> con_report)
@@ -320,7 +325,7 @@ namespace RMS.ModuleWater
                         counter += 1;
                     }
 
-                    average = total / counter;
+                    average = counter > 0 ? total / counter : 0;
                 }
                 report = report + string.Format("\n\nTotal Consumption: {0:#,##0.00}", total);
                 report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
@@ -358,12 +363,18 @@ namespace RMS.ModuleWater
             try
             {
                 double average = 0;
+                double recorded_month = 0;
                 for (int i = 0; i < month_names.Count; i++)
                 {
                     report = report + string.Format("{0}: {1:#,##0.00}\n\n", month_names[i], con_annual_chart[i].average);
                     average += con_annual_chart[i].average;
+                    // Months without readings do not pull the average down.
+                    if (con_annual_chart[i].average != 0)
+                    {
+                        recorded_month += 1;
+                    }
                 }
-                report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", average);
+                report = report + string.Format("\n\nAverage Consumption: {0:#,##0.00}", recorded_month > 0 ? average / recorded_month : 0);
                 Helper.ShowDimmed(this, new View_User(report, "Water") { StartPosition = FormStartPosition.CenterParent });
             }
             catch (Exception err)
@@ -372,10 +383,12 @@ namespace RMS.ModuleWater
             }
         }
         /// <summary>
-        /// Opens the action menu just above the click and remembers the row.
+        /// Opens the action menu just above the click and remembers the row; the menu is cleared
+        /// first, so picking the same action again still raises SelectedIndexChanged.
         /// </summary>
         private void lvReading_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            cbMenu.SelectedIndex = -1;
             cbMenu.Location = new Point(e.Location.X, e.Location.Y - 29);
             cbMenu.DroppedDown = true;
             selectedIndex = lvReading.SelectedItems[0].Index;
@@ -412,6 +425,10 @@ namespace RMS.ModuleWater
                         RefreshModule();
                         Helper.GenericMessage("Successfully Removed!");
                     }
+                    else
+                    {
+                        Helper.MessageError(res.message, "Water Module");
+                    }
                 }
             }
             catch (Exception e)
@@ -424,6 +441,11 @@ namespace RMS.ModuleWater
         {
             try
             {
+                // Cleared when the menu opens; that raises this event with no action picked.
+                if (cbMenu.SelectedIndex < 0)
+                {
+                    return;
+                }
                 if (cbMenu.SelectedIndex == 1)
                 {
                     // Only unsubmitted records (submitted == 0) can be edited.

@@ -78,6 +78,7 @@ namespace RMS.Module_User
 
                 // The panel covers the control only while the modal dialog is open. Disposing it
                 // at the end of this block also removes it from Controls.
+                using (backgroundImage)
                 using (Panel backgroundPanel = new Panel())
                 {
                     backgroundPanel.Location = new Point(0, 0);
@@ -92,6 +93,7 @@ namespace RMS.Module_User
                     // ShowDialog blocks until the dialog closes, which keeps the backdrop up for
                     // the dialog's whole lifetime.
                     _dialogUser.ShowDialog();
+                    _dialogUser.Dispose();
                 }
 
                 // Only Load All Users when saving user is successful.
@@ -177,6 +179,7 @@ namespace RMS.Module_User
                         }
                     }
 
+                    using (backgroundImage)
                     using (Panel backgroundPanel = new Panel())
                     {
                         backgroundPanel.Location = new Point(0, 0);
@@ -190,6 +193,7 @@ namespace RMS.Module_User
                             StartPosition = FormStartPosition.CenterParent
                         };
                         _viewDialog.ShowDialog();
+                        _viewDialog.Dispose();
                     }
                 }
             }
