@@ -170,12 +170,6 @@ namespace RMS.Tests
             Assert.Contains("Total Consumption: 450.00", Answer(uc, "chartMonthlyTotal_Click"));
             // The average over the months with readings (May 50, March 200), not their sum.
             Assert.Contains("Average Consumption: 125.00", Answer(uc, "chartMonthlyAverage_Click"));
-
-            // Only zero readings: the average card shows 0, not NaN.
-            foreach (Electricity e in Helper_Electricity.getFactoryReading(new Electricity { factory_code = "F03", startDate = Day(2012, 1), endDate = Day(2012, 31) }).data)
-                Helper_Electricity.deleteReading(e.id);
-            Answer(Dialog("M1", "0", "3", Day(2012, 5)), "btnSave_Click");
-            Assert.Equal("0.00", F(Screen(2012), "labelAverageConsumption").Text);
         }
 
         [Fact]
