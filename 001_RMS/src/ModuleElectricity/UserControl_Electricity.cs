@@ -114,7 +114,8 @@ namespace RMS.ModuleElectricity
         }
         /// <summary>
         /// Readings, the daily chart and then the yearly report are reloaded in that order. Any
-        /// exception is reported; the screen keeps whatever was loaded before the failure.
+        /// exception on the shown screen is reported; the screen keeps whatever was loaded before the
+        /// failure.
         /// </summary>
         private void RefreshModule()
         {

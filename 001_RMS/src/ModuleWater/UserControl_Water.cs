@@ -66,8 +66,8 @@ namespace RMS.ModuleWater
             }
         }
         /// <summary>
-        /// Readings, the daily chart, the yearly report and the cards are reloaded; a failure is
-        /// reported and keeps what was loaded before.
+        /// Readings, the daily chart, the yearly report and the cards are reloaded; a failure on the
+        /// shown screen is reported, and the screen keeps what was loaded before.
         /// </summary>
         private void RefreshModule()
         {
