@@ -207,8 +207,7 @@ namespace RMS.Controllers
                 return RedirectToAction("Login", "Home");
             }
             // The newest ticket of the signed-in user, not the newest of all users.
-            int id = rp.TicketList(Convert.ToInt32(Session["id"])).Select(x => x.id).DefaultIfEmpty().Max();
-            ticket tic = rp.GetTicket(id);
+            ticket tic = rp.TicketList(Convert.ToInt32(Session["id"])).OrderBy(x => x.id).LastOrDefault();
             if (tic == null)
             {
                 return RedirectToAction("ViewTickets", "Home");

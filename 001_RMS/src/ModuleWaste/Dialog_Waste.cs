@@ -95,22 +95,18 @@ namespace RMS.ModuleWaste
         {
             if(con_waste.Count > 0)
             {
-                int count = 0, total = con_waste.Count;
                 for (int i = 0; i < con_waste.Count; i++)
                 {
                     // The same flag goes on every entry before its save, so Save stores them all
                     // with 0 and Submit with 1.
                     con_waste[i].submitted = submit ? 1 : 0;
                     if (Helper_Waste.saveWasteRecord(con_waste[i]).success)
-                    {
                         con_waste.RemoveAt(i--);
-                        count++;
-                    }
                 }
 
-                Helper.GenericMessage(count == total ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
+                Helper.GenericMessage(con_waste.Count == 0 ? "Successfully Saved!" : "Unable to save to server! \nPlease try again.");
 
-                if (count == total)
+                if (con_waste.Count == 0)
                 {
                     successOperation = true;
                     Close();
