@@ -150,7 +150,7 @@ namespace RMS.Tests
             Click(main, "buttonLogout_Click");
             Form login = Application.OpenForms.Cast<Form>().Single(f => f is Form_Login && f.Visible);
             Assert.True(main.IsDisposed);
-            login.Hide();
+            login.Dispose();
 
             // With no profile from the service: the message, then the window closes back to sign-in without loading on.
             Form_Main.loggedInUserId = -1;
@@ -159,16 +159,18 @@ namespace RMS.Tests
             Assert.Single(shown, "Please contact your administrator");
             Assert.DoesNotContain("Main Form", shown);
             Assert.True(lost.IsDisposed);
-            Application.OpenForms.Cast<Form>().Single(f => f is Form_Login && f.Visible).Hide();
+            Application.OpenForms.Cast<Form>().Single(f => f is Form_Login && f.Visible).Dispose();
         }
 
         [Fact]
         public void Helper_reports_a_list_it_cannot_align_and_keeps_a_date_without_a_comma_whole()
         {
-            var lv = new ListView();
-            lv.Columns.Add("");
-            lv.Items.Add("row");
-            Assert.Equal(new[] { "Error" }, Answering(DialogResult.OK, () => Helper.alignListViewWithPic(lv)));
+            using (var lv = new ListView())
+            {
+                lv.Columns.Add("");
+                lv.Items.Add("row");
+                Assert.Equal(new[] { "Error" }, Answering(DialogResult.OK, () => Helper.alignListViewWithPic(lv)));
+            }
             Assert.Equal("March 4, 2019", Helper.returnDateWithouDay("Monday, March 4, 2019"));
             Assert.Equal("4 mars 2019", Helper.returnDateWithouDay("4 mars 2019"));
         }
