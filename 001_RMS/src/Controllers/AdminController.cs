@@ -122,9 +122,9 @@ namespace RMS.Controllers
 
          public JsonResult SearchTrain(string title)
         {
-            List<train> train = rp.TrainsByTitle(title.Trim());
+            List<train> trains = rp.TrainsByTitle(title.Trim());
             String table = "<thead><tr><th>Id</th><th>Title</th><th>Destination</th><th>Source</th><th>Date</th><th>Time</th><th>Details</th><th>Delete</th></tr></thead>";
-            foreach (train t in train)
+            foreach (train t in trains)
             {
                 table = table + "<tr><td>" + t.id + "</td><td>" + t.title + "</td><td>" + t.destination + "</td><td>" + t.source + "</td><td>" + t.date + "</td><td>" + t.time + "</td><td><button type='submit' class='btn btn-default' onclick=\"self.location='/Home/SeeFares/" + t.id + "'\">Fares</button></td><td><button type='submit' class='btn btn-default' onclick='return checkLimit(" + t.id + ");'>Ticket</button></td> </tr>";
             }

@@ -39,9 +39,9 @@ namespace RMS.Controllers
             }
             ViewBag.available = true;
           
-            object obj = rp.GetTClasses(t.id);
+            var tclasses = rp.GetTClasses(t.id);
             ViewBag.train = tt;
-            return View(obj);
+            return View(tclasses);
         }
         public ActionResult SeeFares(int id)
         {
@@ -54,9 +54,9 @@ namespace RMS.Controllers
             }
             ViewBag.available = true;
           
-            object obj = rp.GetTClasses(tt.id);
+            var tclasses = rp.GetTClasses(tt.id);
             ViewBag.train = tt;
-            return View(obj);
+            return View(tclasses);
         }
         public ActionResult Contact()
         {
@@ -79,12 +79,12 @@ namespace RMS.Controllers
         }
         public ActionResult sign_up(string username,string email,string password,string account_no)
         {
-            user obj = new user();
-            obj.username = username;
-            obj.email = email;
-            obj.password = password;
-            obj.account_no = account_no;
-            rp.SignUp(obj);
+            user usr = new user();
+            usr.username = username;
+            usr.email = email;
+            usr.password = password;
+            usr.account_no = account_no;
+            rp.SignUp(usr);
             return RedirectToAction("Login", "Home");
         }
         public ActionResult Routes()
@@ -100,8 +100,8 @@ namespace RMS.Controllers
         }
         public ActionResult FilterTrains(string city1 ,string city2)
         {
-            object lst = rp.FilterTrains(city1, city2);
-            return View(lst);
+            var trains = rp.FilterTrains(city1, city2);
+            return View(trains);
         }
         [HttpPost]
         public ActionResult AddMsg(msg obj)
@@ -152,8 +152,8 @@ namespace RMS.Controllers
                 return RedirectToAction("Blocked", "Home");
             }
             
-            object obj = rp.GetTClasses(id);
-            return View(obj);
+            var tclasses = rp.GetTClasses(id);
+            return View(tclasses);
         }
         public ActionResult PickSeat(int id)
         {
@@ -161,12 +161,12 @@ namespace RMS.Controllers
             {
                 return RedirectToAction("Login", "Home");
             }
-            tclass obj = rp.GetClass(id);
+            tclass c = rp.GetClass(id);
           List<int> lst=  rp.GetReservedSeats(id);
-            ViewBag.seats = obj.seats;
-            ViewBag.train_id = obj.tid;
-            ViewBag.class_id = obj.id;
-            train t = rp.GetTrain(Convert.ToInt32(obj.tid));
+            ViewBag.seats = c.seats;
+            ViewBag.train_id = c.tid;
+            ViewBag.class_id = c.id;
+            train t = rp.GetTrain(Convert.ToInt32(c.tid));
             ViewBag.train_title = t.title;
           return View(lst);
         }
@@ -187,14 +187,14 @@ namespace RMS.Controllers
             int userid = Convert.ToInt32(Session["id"]);
             train t = rp.GetTrain(train_id);
             tclass c = rp.GetTClass(class_id);
-            ticket obj = new ticket(); 
-            obj.train_id = train_id;
-            obj.user_id = userid;
-            obj.seat_no = seat;
-            obj.cid = class_id;
-            obj.class_title = c.title.Trim();
-            obj.train_title = t.title.Trim();
-            rp.AddTicket(obj);
+            ticket tic = new ticket(); 
+            tic.train_id = train_id;
+            tic.user_id = userid;
+            tic.seat_no = seat;
+            tic.cid = class_id;
+            tic.class_title = c.title.Trim();
+            tic.train_title = t.title.Trim();
+            rp.AddTicket(tic);
             int prev = Convert.ToInt32(Session["limit"]);
             prev = prev + 1;
             Session["limit"] = prev;
