@@ -8,7 +8,6 @@ namespace RMS
     using RMS.Module_User;
     using RMS.Properties;
     using LorlaDor;
-    using Console = System.Console;
 
     public partial class Form_Main : Form
     {
@@ -77,21 +76,21 @@ namespace RMS
             try
             {
                 this.response = Helper_User.fetchUser(Form_Main.loggedInUserId);
-                User response = this.response.data;
-                if (response.first_name != null)
+                User user = this.response.data;
+                if (user.first_name != null)
                 {
                     // An empty first or last name throws here, and the catch below reports it.
-                    this.labelInitials.Text = string.Format("{0}{1}", response.first_name[0], response.last_name[0]);
+                    this.labelInitials.Text = string.Format("{0}{1}", user.first_name[0], user.last_name[0]);
                     // Centres the label on x=30, the middle of the 60 px initials circle. A 26 px
                     // label goes to x=17.
                     this.labelInitials.Location = new Point(30 - this.labelInitials.Width / 2, this.labelInitials.Location.Y);
-                    this.userControl_User1.Visible = this.panelModule1.Visible = response.access_users == 1;
-                    this.userControl_Electricity1.Visible = this.panelModule2.Visible = response.access_electricity == 1;
-                    this.userControl_Water1.Visible = this.panelModule3.Visible = response.access_water == 1;
-                    this.userControl_Waste1.Visible = this.panelModule4.Visible = response.access_waste == 1;
-                    this.userControl_Incidents1.Visible = this.panelModule5.Visible = response.access_incidents == 1;
-                    this.userControl_Permits1.Visible = this.panelModule6.Visible = response.access_permits == 1;
-                    this.userControl_Results1.Visible = panelModule7.Visible = response.access_results == 1;
+                    this.userControl_User1.Visible = this.panelModule1.Visible = user.access_users == 1;
+                    this.userControl_Electricity1.Visible = this.panelModule2.Visible = user.access_electricity == 1;
+                    this.userControl_Water1.Visible = this.panelModule3.Visible = user.access_water == 1;
+                    this.userControl_Waste1.Visible = this.panelModule4.Visible = user.access_waste == 1;
+                    this.userControl_Incidents1.Visible = this.panelModule5.Visible = user.access_incidents == 1;
+                    this.userControl_Permits1.Visible = this.panelModule6.Visible = user.access_permits == 1;
+                    this.userControl_Results1.Visible = panelModule7.Visible = user.access_results == 1;
 
                     // Must run after the Visible flags above are set, since only visible panels
                     // are collected.
@@ -127,13 +126,13 @@ namespace RMS
                     this.con_usercon.Add(this.userControl_Results1);
 
                     this.con_access.Clear();
-                    this.con_access.Add(response.access_users == 1);
-                    this.con_access.Add(response.access_electricity == 1);
-                    this.con_access.Add(response.access_water == 1);
-                    this.con_access.Add(response.access_waste == 1);
-                    this.con_access.Add(response.access_incidents == 1);
-                    this.con_access.Add(response.access_permits == 1);
-                    this.con_access.Add(response.access_results == 1);
+                    this.con_access.Add(user.access_users == 1);
+                    this.con_access.Add(user.access_electricity == 1);
+                    this.con_access.Add(user.access_water == 1);
+                    this.con_access.Add(user.access_waste == 1);
+                    this.con_access.Add(user.access_incidents == 1);
+                    this.con_access.Add(user.access_permits == 1);
+                    this.con_access.Add(user.access_results == 1);
 
                     // Opens the first module the user may access. With no access at all, index
                     // stays 0.

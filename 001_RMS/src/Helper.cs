@@ -160,17 +160,16 @@ namespace RMS {
                 lv.Visible = false;
                 // True when the list is empty; the content resize and the width padding are both
                 // skipped then, so empty columns keep their header widths.
-                bool count = (lv.Items.Count > (0) ? false : true);
+                bool isEmpty = (lv.Items.Count > (0) ? false : true);
 
-                if (!count) {
+                if (!isEmpty) {
                     lv.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 }
 
                 // One font serves every row.
                 Font font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                 foreach (ListViewItem row in lv.Items) {
-                    var row2 = row; // color
-                    row2.BackColor = (row2.Index % 2 == 0 ? Color.FromArgb(242, 248, 255) : Color.White);
+                    row.BackColor = (row.Index % 2 == 0 ? Color.FromArgb(242, 248, 255) : Color.White);
                     row.Font = font;
                 }
 
@@ -189,7 +188,7 @@ namespace RMS {
                 fillFormWidth = (fillFormWidth > 0) ? fillFormWidth : 15;
 
                 for (int i = 1; i < lv.Columns.Count; i++) {
-                    if (!count) {
+                    if (!isEmpty) {
                         lv.Columns[i].Width += fillFormWidth;
                     }
                 }
@@ -206,8 +205,8 @@ namespace RMS {
         public static void alignListViewWithPicWithNA(ListView lv) {
             try {
                 lv.Visible = false;
-                bool count = (lv.Items.Count > (0) ? false : true);
-                if (!count) {
+                bool isEmpty = (lv.Items.Count > (0) ? false : true);
+                if (!isEmpty) {
                     lv.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 } else {
                     // With no rows, sizing by content would squeeze the columns, so the headers
@@ -238,7 +237,7 @@ namespace RMS {
                 int fillFormWidth = ((lv.Width - formTotalWidth) - 16) / (lv.Columns.Count - 1);
                 fillFormWidth = (fillFormWidth > 0) ? fillFormWidth : 15;
                 for (int i = 1; i < lv.Columns.Count; i++) {
-                    if (!count) {
+                    if (!isEmpty) {
                         lv.Columns[i].Width += fillFormWidth;
                     }
                 }

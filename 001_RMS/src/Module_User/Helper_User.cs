@@ -241,11 +241,10 @@ namespace RMS.Module_User
         }
 
         /// <summary>
-        /// Not wrapped in try, so failures go to the caller. The local response is never returned.
+        /// Not wrapped in try, so failures go to the caller.
         /// </summary>
         public static ApiResponse getAccess(int id_user)
         {
-            ApiResponse response = new ApiResponse();
             var request = new RestRequest()
             {
                 Method = Method.GET

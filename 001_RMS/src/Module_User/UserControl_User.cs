@@ -68,9 +68,8 @@ namespace RMS.Module_User
                 {
                     g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                     g.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), ClientRectangle.Size);
-                    double opacity = 0.6;
                     // The alpha is (int)(255 * 0.6) = 153, so this is 60% black over the snapshot.
-                    using (Brush brush = new SolidBrush(Color.FromArgb((int)(255 * opacity), Color.Black)))
+                    using (Brush brush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                     {
                         g.FillRectangle(brush, ClientRectangle);
                     }
@@ -172,8 +171,7 @@ namespace RMS.Module_User
                     {
                         g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                         g.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), ClientRectangle.Size);
-                        double opacity = 0.6;
-                        using (Brush brush = new SolidBrush(Color.FromArgb((int)(255 * opacity), Color.Black)))
+                        using (Brush brush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                         {
                             g.FillRectangle(brush, ClientRectangle);
                         }
