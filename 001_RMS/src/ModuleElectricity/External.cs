@@ -133,7 +133,7 @@ namespace RMS.ModuleElectricity
             {
                 Helper.MessageError(ex.Message, "External Records");
             }
-            return api.Execute<ModuleElectricity.External>(request);
+            return api.Execute<External>(request);
         }
 
     }

@@ -321,8 +321,7 @@ namespace RMS.ModuleElectricity
                     // This copies whatever is on screen at that spot, including any window lying
                     // over the control.
                     graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                    double opacityPercentage = 0.6;
-                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                     {
                         graphics.FillRectangle(backBrush, this.ClientRectangle);
                     }
@@ -453,8 +452,7 @@ namespace RMS.ModuleElectricity
                 {
                     graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                     graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                    double opacityPercentage = 0.6;
-                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                     {
                         graphics.FillRectangle(backBrush, this.ClientRectangle);
                     }
@@ -494,8 +492,7 @@ namespace RMS.ModuleElectricity
             {
                 graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                 graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                double opacityPercentage = 0.6;
-                using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                 {
                     graphics.FillRectangle(backBrush, this.ClientRectangle);
                 }
@@ -538,8 +535,7 @@ namespace RMS.ModuleElectricity
                 {
                     graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                     graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                    double opacityPercentage = 0.6;
-                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                    using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                     {
                         graphics.FillRectangle(backBrush, this.ClientRectangle);
                     }
@@ -598,8 +594,7 @@ namespace RMS.ModuleElectricity
                     {
                         graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                         graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                        double opacityPercentage = 0.6;
-                        using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                        using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                         {
                             graphics.FillRectangle(backBrush, this.ClientRectangle);
                         }
@@ -679,15 +674,15 @@ namespace RMS.ModuleElectricity
 
                 // This is a new list holding the same items, so removing rows below leaves
                 // con_electricties intact.
-                var reading1 = new List<Electricity>(con_electricties);
+                var readings = new List<Electricity>(con_electricties);
 
-                for (int i = 0; i < reading1.Count; i++)
+                for (int i = 0; i < readings.Count; i++)
                 {
-                    if (string.IsNullOrEmpty(reading1[i].meter_name))
+                    if (string.IsNullOrEmpty(readings[i].meter_name))
                     {
                         // Stepping i back re-checks the element that slid into this slot. For
                         // example, two blank rows in a row are both removed.
-                        reading1.RemoveAt(i);
+                        readings.RemoveAt(i);
                         i--;
                     }
                 }
@@ -698,7 +693,7 @@ namespace RMS.ModuleElectricity
                     title = string.Format("Electricity Consumption ({0} {1})", dtpStart.Value.ToString("MMM",System.Globalization.CultureInfo.InvariantCulture), dtpStart.Value.Year),
                     total_consumption = total,
                     average_consumption = average,
-                    reading1 = reading1
+                    reading1 = readings
                 };
 
                 using (ElectricityReport dialog = new ElectricityReport(data))
@@ -743,8 +738,7 @@ namespace RMS.ModuleElectricity
                         {
                             graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
                             graphics.CopyFromScreen(PointToScreen(new Point(0, 0)), new Point(0, 0), this.ClientRectangle.Size);
-                            double opacityPercentage = 0.6;
-                            using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * (opacityPercentage)), Color.Black)))
+                            using (Brush backBrush = new SolidBrush(Color.FromArgb((int)(255 * 0.6), Color.Black)))
                             {
                                 graphics.FillRectangle(backBrush, this.ClientRectangle);
                             }

@@ -245,7 +245,7 @@ namespace RMS.ModuleWater
         /// <param name="container"></param>
         /// <param name="days"></param>
         /// <returns></returns>
-        public static List<Water> ProcessDailyElectricConsumptionForChart(List<Water> container, int days)
+        public static List<Water> ProcessDailyConsumptionForChart(List<Water> container, int days)
         {
             // One entry per day from 1 to days is built first, so the chart has a point even for
             // days with no readings. With days = 3 the result always has days 1, 2 and 3, each
@@ -253,11 +253,10 @@ namespace RMS.ModuleWater
             List<Water> con_water = new List<Water>();
             for(int x = 0; x < days; x++)
             {
-                var v = new Water
+                con_water.Add(new Water
                 {
                     day = x+1
-                };
-                con_water.Add(v);
+                });
             }
             for (int x = 0; x < con_water.Count; x++)
             {
