@@ -177,7 +177,7 @@ namespace RMS.Tests
         [Fact]
         public void Daily_counts_give_one_entry_per_day_with_that_day_count()
         {
-            List<Incident> days = Helper_Incident.ProcessDailyElectricConsumptionForChart(
+            List<Incident> days = Helper_Incident.ProcessDailyConsumptionForChart(
                 new[] { 3, 3, 17 }.Select(d => new Incident { time_of_accident = new DateTime(2019, 4, d) }).ToList(), 30);
             Assert.Equal(Enumerable.Range(1, 30), days.Select(d => d.day));
             Assert.Equal(new[] { 2.0, 1.0, 3.0 }, new[] { days[2].consumption, days[16].consumption, days.Sum(d => d.consumption) });

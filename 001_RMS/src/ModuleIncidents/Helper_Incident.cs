@@ -63,7 +63,7 @@ namespace RMS.ModuleIncidents
             {
                 Helper.MessageError(ex.Message);
             }
-            return api.Execute<ModuleIncidents.Incident>(request);
+            return api.Execute<Incident>(request);
         }
 
         /// <summary>
@@ -270,30 +270,30 @@ namespace RMS.ModuleIncidents
         /// day. For days = 30 and incidents on the 3rd and 3rd and 17th, entry day 3 gets 2, day 17
         /// gets 1, the rest 0. Zero or negative days gives an empty list.
         /// </summary>
-        public static List<Incident> ProcessDailyElectricConsumptionForChart(List<Incident> container, int days)
+        public static List<Incident> ProcessDailyConsumptionForChart(List<Incident> container, int days)
         {
-            List<Incident> temp = new List<Incident>();
+            List<Incident> daily = new List<Incident>();
             try
             {
                 for (int i = 0; i < days; i++)
                 {
-                    temp.Add(new Incident
+                    daily.Add(new Incident
                     {
                         day = i + 1
                     });
                 }
                 // Runs after all entries exist, so every day is counted even when no incident
                 // falls on it.
-                for (int x = 0; x < temp.Count; x++)
+                for (int x = 0; x < daily.Count; x++)
                 {
-                    temp[x].consumption = DetermineDailyConsumption(container, temp[x].day);
+                    daily[x].consumption = DetermineDailyConsumption(container, daily[x].day);
                 }
             }
             catch (Exception ex)
             {
                 Helper.MessageError(ex.Message, "Incident Report Module");
             }
-            return temp;
+            return daily;
         }
     }
 }

@@ -117,7 +117,7 @@ namespace RMS.ModuleIncidents
         {
             // One point per day of the selected month (28 to 31), each the number of incidents
             // that day.
-            con_daily_chart = Helper_Incident.ProcessDailyElectricConsumptionForChart(con_incidents, DateTime.DaysInMonth(dtpMonthYear.Value.Year, dtpMonthYear.Value.Month));
+            con_daily_chart = Helper_Incident.ProcessDailyConsumptionForChart(con_incidents, DateTime.DaysInMonth(dtpMonthYear.Value.Year, dtpMonthYear.Value.Month));
             Helper.initializeChart(chartDailyIncidents);
             System.Windows.Forms.DataVisualization.Charting.Series area = chartDailyIncidents.Series.Add("Daily Incidents");
             area.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Area;
@@ -160,14 +160,14 @@ namespace RMS.ModuleIncidents
                 Incident incident = con_incidents[lvReading.SelectedItems[0].Index];
                 if (cbMenu.SelectedIndex == 0)
                 {
-                    string str = string.Concat("Name: ", incident.name, string.Format("\n\nAge: {0}\n\n", incident.age), "Gender: ", incident.gender,
+                    string details = string.Concat("Name: ", incident.name, string.Format("\n\nAge: {0}\n\n", incident.age), "Gender: ", incident.gender,
                         "\n\nSchedule: ", incident.schedule, "\n\nDesignation: ", incident.designation,
                         "\n\nTime of Accident: ", incident.time_of_accident.ToString("f"), "\n\nType of Injury: ", incident.type_of_injury,
                         "\n\nDescription: ", incident.description, "\n\nRoot Cause: ", incident.root_cause, "\n\nIntervention: ", incident.intervention,
                         "\n\nPreventive Measure: ", incident.preventive_measure, string.Format("\n\nLost Time: {0}", incident.has_lost_time == 1 ? "Yes" : "No"),
                         string.Format("\n\nLost Days: {0}\n\nTotal Expense: {1}", incident.lost_days, incident.total_expense.ToString("#,##0.00")),
                         "\n\nEncoded by: ", incident.encoded_by, "\n\n");
-                    Helper.ShowDimmed(this, new View_User(str, "Incident Report") { StartPosition = FormStartPosition.CenterScreen });
+                    Helper.ShowDimmed(this, new View_User(details, "Incident Report") { StartPosition = FormStartPosition.CenterScreen });
                 }
                 else if (cbMenu.SelectedIndex == 1)
                 {

@@ -72,7 +72,7 @@ namespace RMS.ModuleWaste
         private void Dialog_Waste_Load(object sender, EventArgs e)
         {
             imageList1.Images.Clear();
-            imageList1.Images.Add((System.Drawing.Image)Properties.Resources.recycle_24px);
+            imageList1.Images.Add(Properties.Resources.recycle_24px);
             // Stops disposal dates later than when the dialog opened.
             dtpDate.MaxDate = DateTime.Now;
         }
@@ -84,14 +84,14 @@ namespace RMS.ModuleWaste
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            saveOrSumit(false);
+            saveOrSubmit(false);
         }
 
         /// <summary>
         /// Each entry is saved with its own call, and a saved entry leaves the list. The dialog closes
         /// only when every call succeeds; otherwise the entries not saved stay for another try.
         /// </summary>
-        private void saveOrSumit(bool submit)
+        private void saveOrSubmit(bool submit)
         {
             if(con_waste.Count > 0)
             {
@@ -192,7 +192,7 @@ namespace RMS.ModuleWaste
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            saveOrSumit(true);
+            saveOrSubmit(true);
         }
 
         protected override void Dispose(bool disposing)

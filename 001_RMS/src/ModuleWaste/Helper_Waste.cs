@@ -146,7 +146,7 @@ namespace RMS.ModuleWaste
         /// With days = 30 this returns entries for days 1 to 30, each holding that day's total
         /// generation. Days without records get 0. A days value of 0 or less gives an empty list.
         /// </summary>
-        public static List<Waste> ProcessDailyElectricConsumptionForChart(List<Waste> container, int days)
+        public static List<Waste> ProcessDailyConsumptionForChart(List<Waste> container, int days)
         {
             List<Waste> dailyconsumption = new List<Waste>();
             try

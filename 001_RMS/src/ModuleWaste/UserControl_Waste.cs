@@ -137,8 +137,7 @@ namespace RMS.ModuleWaste
 			this.imageList1.Images.Add(RMS.Properties.Resources.calendar_28px);
 			// Keeps the picker from choosing a future month.
 			this.dtpMonthYear.MaxDate = DateTime.Now;
-			LorlaDor.ApiResponse apiResponse = RMS.Module_User.Helper_User.fetchUser(Form_Main.loggedInUserId);
-			RMS.Module_User.User currentUser = apiResponse.data;
+			RMS.Module_User.User currentUser = RMS.Module_User.Helper_User.fetchUser(Form_Main.loggedInUserId).data;
 			// Level 1 users lose "Delete" (index 2), leaving only View and Update. The
 			// SelectedIndexChanged handler relies on View being 0 and Update being 1.
 			if (currentUser.access_level == 1)
@@ -153,7 +152,7 @@ namespace RMS.ModuleWaste
 			{
 				List<LorlaDor.Datasource.Factory> factories = RMS.Module_User.Helper_User.GetFactories();
 				RMS.Module_User.User user = RMS.Module_User.Helper_User.fetchUser(Form_Main.loggedInUserId).data;
-				string str = string.Concat(user.first_name, " ", user.last_name);
+				string fullName = string.Concat(user.first_name, " ", user.last_name);
 				// Takes a snapshot of the control and darkens it with black at alpha 153 (255 *
 				// 0.6). It is shown as a cover panel while the modal dialog is open.
 				Bitmap bitmap = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
@@ -161,8 +160,7 @@ namespace RMS.ModuleWaste
 				{
 					graphic.CompositingMode = CompositingMode.SourceOver;
 					graphic.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
-					double single = 0.6;
-					using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * single), System.Drawing.Color.Black)))
+					using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * 0.6), System.Drawing.Color.Black)))
 					{
 						graphic.FillRectangle(solidBrush, base.ClientRectangle);
 					}
@@ -179,7 +177,7 @@ namespace RMS.ModuleWaste
 					panel.BringToFront();
 					// The dialog gets a factory code, looked up from the description shown in
 					// menuFactories.
-					using (Dialog_Waste dialog = new Dialog_Waste(RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str)
+					using (Dialog_Waste dialog = new Dialog_Waste(RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), fullName)
 					{
 						StartPosition = FormStartPosition.CenterScreen
 					})
@@ -212,18 +210,18 @@ namespace RMS.ModuleWaste
 		{
 			try
 			{
-				double single = 0;
+				double total = 0;
 				// The report total is the sum of generation over the entries loaded for the
 				// selected month.
 				for (int i = 0; i < this.con_waste.Count; i++)
 				{
-					single = single + this.con_waste[i].generation;
+					total = total + this.con_waste[i].generation;
 				}
 				Report report = new Report()
 				{
 					factory = this.menuFactories.Text,
 					title = string.Format("Waste Generation ({0} {1})", this.dtpMonthYear.Value.ToString("MMM", CultureInfo.InvariantCulture), this.dtpMonthYear.Value.Year),
-					total_consumption = single,
+					total_consumption = total,
 					reading3 = this.con_waste
 				};
 				using (Report_Waste dialog = new Report_Waste(report))
@@ -262,14 +260,13 @@ namespace RMS.ModuleWaste
 						if (this.lvReading.SelectedItems.Count > 0)
 						{
 							int index = this.lvReading.SelectedItems[0].Index;
-							string str = string.Concat("Waste Type: ", this.con_waste[index].waste_type, "\n\n", string.Format("Generation: {0}\n\n", this.con_waste[index].generation), "Receipt Number: ", this.con_waste[index].receipt_number, "\n\nEncoded by: ", this.con_waste[index].encoded_by, "\n\nDate Disposed: ", this.con_waste[index].date_disposed.ToLongDateString(), "\n\n");
+							string details = string.Concat("Waste Type: ", this.con_waste[index].waste_type, "\n\n", string.Format("Generation: {0}\n\n", this.con_waste[index].generation), "Receipt Number: ", this.con_waste[index].receipt_number, "\n\nEncoded by: ", this.con_waste[index].encoded_by, "\n\nDate Disposed: ", this.con_waste[index].date_disposed.ToLongDateString(), "\n\n");
 							Bitmap bitmap = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
 							using (Graphics graphic = Graphics.FromImage(bitmap))
 							{
 								graphic.CompositingMode = CompositingMode.SourceOver;
 								graphic.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
-								double num = 0.6;
-								using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * num), System.Drawing.Color.Black)))
+								using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * 0.6), System.Drawing.Color.Black)))
 								{
 									graphic.FillRectangle(solidBrush, base.ClientRectangle);
 								}
@@ -282,7 +279,7 @@ namespace RMS.ModuleWaste
 								panel.BackgroundImage = bitmap;
 								base.Controls.Add(panel);
 								panel.BringToFront();
-								using (View_User dialog = new View_User(str, "Waste Generation")
+								using (View_User dialog = new View_User(details, "Waste Generation")
 								{
 									StartPosition = FormStartPosition.CenterParent
 								})
@@ -293,37 +290,36 @@ namespace RMS.ModuleWaste
 				}
 				else
 				{
-					int num1 = this.lvReading.SelectedItems[0].Index;
+					int index = this.lvReading.SelectedItems[0].Index;
 					// Only entries with submitted == 0 can be edited.
-					if (this.con_waste[num1].submitted != 0)
+					if (this.con_waste[index].submitted != 0)
 					{
 						Helper.MessageError("This record has been submitted already, it cannot be updated.");
 					}
 					else
 					{
-						Bitmap bitmap1 = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
+						Bitmap bitmap = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
 						List<LorlaDor.Datasource.Factory> factories = RMS.Module_User.Helper_User.GetFactories();
 						RMS.Module_User.User user = RMS.Module_User.Helper_User.fetchUser(Form_Main.loggedInUserId).data;
-						string str1 = string.Concat(user.first_name, " ", user.last_name);
-						using (Graphics graphic1 = Graphics.FromImage(bitmap1))
+						string fullName = string.Concat(user.first_name, " ", user.last_name);
+						using (Graphics graphic = Graphics.FromImage(bitmap))
 						{
-							graphic1.CompositingMode = CompositingMode.SourceOver;
-							graphic1.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
-							double single = 0.6;
-							using (Brush solidBrush1 = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * single), System.Drawing.Color.Black)))
+							graphic.CompositingMode = CompositingMode.SourceOver;
+							graphic.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
+							using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * 0.6), System.Drawing.Color.Black)))
 							{
-								graphic1.FillRectangle(solidBrush1, base.ClientRectangle);
+								graphic.FillRectangle(solidBrush, base.ClientRectangle);
 							}
 						}
-						using (bitmap1)
-						using (Panel panel1 = new Panel())
+						using (bitmap)
+						using (Panel panel = new Panel())
 						{
-							panel1.Location = new Point(0, 0);
-							panel1.Size = base.ClientRectangle.Size;
-							panel1.BackgroundImage = bitmap1;
-							base.Controls.Add(panel1);
-							panel1.BringToFront();
-							using (Dialog_Update dialog = new Dialog_Update(this.con_waste[num1], RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), str1)
+							panel.Location = new Point(0, 0);
+							panel.Size = base.ClientRectangle.Size;
+							panel.BackgroundImage = bitmap;
+							base.Controls.Add(panel);
+							panel.BringToFront();
+							using (Dialog_Update dialog = new Dialog_Update(this.con_waste[index], RMS.ModuleElectricity.Helper_Electricity.ReturnFactoryCode(factories, this.menuFactories.Text.Trim()), fullName)
 							{
 								StartPosition = FormStartPosition.CenterScreen
 							})
@@ -351,21 +347,20 @@ namespace RMS.ModuleWaste
 				{
 					this.total_consumption = this.total_consumption + this.con_waste[i].generation;
 				}
-				string empty = string.Empty;
+				string details = string.Empty;
 				for (int j = 0; j < this.con_daily_chart.Count; j++)
 				{
 					// One line per day, e.g. a generation of 1234.5 appears as "1,234.50". The
 					// month name uses the current culture.
-					empty = string.Concat(empty, string.Format("{0} {1}: {2}\n\n", this.dtpMonthYear.Value.ToString("MMMM"), this.con_daily_chart[j].day, this.con_daily_chart[j].generation.ToString("#,##0.00")));
+					details = string.Concat(details, string.Format("{0} {1}: {2}\n\n", this.dtpMonthYear.Value.ToString("MMMM"), this.con_daily_chart[j].day, this.con_daily_chart[j].generation.ToString("#,##0.00")));
 				}
-				empty = string.Concat(empty, "\n\nTotal Generation: ", this.total_consumption.ToString("#,##0.00"), " kgs");
+				details = string.Concat(details, "\n\nTotal Generation: ", this.total_consumption.ToString("#,##0.00"), " kgs");
 				Bitmap bitmap = new Bitmap(base.ClientRectangle.Width, base.ClientRectangle.Height);
 				using (Graphics graphic = Graphics.FromImage(bitmap))
 				{
 					graphic.CompositingMode = CompositingMode.SourceOver;
 					graphic.CopyFromScreen(base.PointToScreen(new Point(0, 0)), new Point(0, 0), base.ClientRectangle.Size);
-					double num = 0.6;
-					using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * num), System.Drawing.Color.Black)))
+					using (Brush solidBrush = new SolidBrush(System.Drawing.Color.FromArgb((int)(255 * 0.6), System.Drawing.Color.Black)))
 					{
 						graphic.FillRectangle(solidBrush, base.ClientRectangle);
 					}
@@ -378,7 +373,7 @@ namespace RMS.ModuleWaste
 					panel.BackgroundImage = bitmap;
 					base.Controls.Add(panel);
 					panel.BringToFront();
-					using (View_User dialog = new View_User(empty, "Waste Generation")
+					using (View_User dialog = new View_User(details, "Waste Generation")
 					{
 						StartPosition = FormStartPosition.CenterParent
 					})
@@ -405,28 +400,28 @@ namespace RMS.ModuleWaste
 		{
 			// The number of days in the selected month (28 to 31) is passed in along with the
 			// loaded entries.
-			this.con_daily_chart = Helper_Waste.ProcessDailyElectricConsumptionForChart(this.con_waste, DateTime.DaysInMonth(this.dtpMonthYear.Value.Year, this.dtpMonthYear.Value.Month));
+			this.con_daily_chart = Helper_Waste.ProcessDailyConsumptionForChart(this.con_waste, DateTime.DaysInMonth(this.dtpMonthYear.Value.Year, this.dtpMonthYear.Value.Month));
 			Helper.initializeChart(this.chartDailyConsumption);
 			// The same daily points are drawn three times: a gradient area, a line over it, and
 			// point markers.
-			System.Windows.Forms.DataVisualization.Charting.Series str = this.chartDailyConsumption.Series.Add("Yearly Sales");
-			str.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Area;
+			System.Windows.Forms.DataVisualization.Charting.Series area = this.chartDailyConsumption.Series.Add("Yearly Sales");
+			area.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Area;
 			for (int i = 0; i < this.con_daily_chart.Count; i++)
 			{
-				str.Points.AddXY(this.con_daily_chart[i].day, this.con_daily_chart[i].generation);
+				area.Points.AddXY(this.con_daily_chart[i].day, this.con_daily_chart[i].generation);
 			}
-			str.BorderWidth = 3;
-			str.Color = System.Drawing.Color.FromArgb(29, 198, 228);
-			str.BackSecondaryColor = System.Drawing.Color.White;
-			str.BackGradientStyle = System.Windows.Forms.DataVisualization.Charting.GradientStyle.TopBottom;
-			System.Windows.Forms.DataVisualization.Charting.Series str1 = this.chartDailyConsumption.Series.Add("");
-			str1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
+			area.BorderWidth = 3;
+			area.Color = System.Drawing.Color.FromArgb(29, 198, 228);
+			area.BackSecondaryColor = System.Drawing.Color.White;
+			area.BackGradientStyle = System.Windows.Forms.DataVisualization.Charting.GradientStyle.TopBottom;
+			System.Windows.Forms.DataVisualization.Charting.Series line = this.chartDailyConsumption.Series.Add("");
+			line.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
 			for (int j = 0; j < this.con_daily_chart.Count; j++)
 			{
-				str1.Points.AddXY(this.con_daily_chart[j].day, this.con_daily_chart[j].generation);
+				line.Points.AddXY(this.con_daily_chart[j].day, this.con_daily_chart[j].generation);
 			}
-			str1.BorderWidth = 2;
-			str1.Color = System.Drawing.Color.FromArgb(29, 198, 228);
+			line.BorderWidth = 2;
+			line.Color = System.Drawing.Color.FromArgb(29, 198, 228);
 			System.Windows.Forms.DataVisualization.Charting.Series series = this.chartDailyConsumption.Series.Add("");
 			series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Point;
 			for (int k = 0; k < this.con_daily_chart.Count; k++)
@@ -497,13 +492,13 @@ namespace RMS.ModuleWaste
 				Helper_Waste.populateListViewMeterName(this.con_waste, this.lvMeter);
 				this.InitializeChartReports();
 				this.labelDaily.Text = string.Concat("Daily Waste Generation (", this.dtpMonthYear.Value.ToString("MMMM"), ")");
-				double single = 0;
+				double total = 0;
 				for (int i = 0; i < this.con_waste.Count; i++)
 				{
-					single = single + this.con_waste[i].generation;
+					total = total + this.con_waste[i].generation;
 				}
 				// Total in kgs, e.g. 1234.5 shows as "1,234.50".
-				this.labelTotalConsumption.Text = single.ToString("#,##0.00");
+				this.labelTotalConsumption.Text = total.ToString("#,##0.00");
 			}
 			catch (Exception exception)
 			{
@@ -520,14 +515,14 @@ namespace RMS.ModuleWaste
 				this.dtpMonthYear.MaxDate = DateTime.Now;
 				this.con_factory = RMS.Module_User.Helper_User.GetFactories();
 				this.con_existing_access = RMS.Module_User.Helper_User.getAccess(Form_Main.loggedInUserId).data;
-				foreach (LorlaDor.Datasource.Factory con_factory in this.con_factory)
+				foreach (LorlaDor.Datasource.Factory factory in this.con_factory)
 				{
 					// Only factories whose code appears in the user's access list are offered.
-					if (!this.con_existing_access.Exists(a => a.code == con_factory.code))
+					if (!this.con_existing_access.Exists(a => a.code == factory.code))
 					{
 						continue;
 					}
-					this.menuFactories.Items.Add(con_factory.description);
+					this.menuFactories.Items.Add(factory.description);
 				}
 				// Selecting the first permitted factory raises SelectedIndexChanged, which loads
 				// the data. If the user has no permitted factory, Items[0] throws and the error is
