@@ -10,7 +10,7 @@ logs=/tmp/rms-logs; mkdir -p "$logs"
 # build
 dotnet build stubs/ComplianceService -c Release -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; echo "0 passed, 1 failed"; exit 1; }
 status=0
-for p in 002_LorlaDor/LorlaDor.csproj 001_RMS/RMS.csproj 001_RMS/RMS.Web.csproj tests/*/*.csproj; do
+for p in LorlaDor/LorlaDor.csproj RMS/RMS.csproj RMS/RMS.Web.csproj tests/*/*.csproj; do
   [ -f "$p" ] || continue
   echo "== build $p"
   dotnet build "$p" -nologo -v q > "$logs/build.log" 2>&1 || { cat "$logs/build.log"; status=1; }

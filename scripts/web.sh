@@ -1,9 +1,9 @@
 #!/bin/sh
-# Starts or stops the train-reservation web app (001_RMS/web, built by `dotnet build 001_RMS/RMS.Web.csproj` when it is not built):
+# Starts or stops the train-reservation web app (RMS/web, built by `dotnet build RMS/RMS.Web.csproj` when it is not built):
 # fastcgi-mono-server4 behind nginx, both on 127.0.0.1.  Usage: scripts/web.sh start|stop
 # Ports: WEB_PORT (nginx, default 8080), FCGI_PORT (fastcgi, default 9000).
 set -e
-root=$(cd "$(dirname "$0")/../001_RMS/web" && pwd)
+root=$(cd "$(dirname "$0")/../RMS/web" && pwd)
 port=${WEB_PORT:-8080}
 fcgi=${FCGI_PORT:-9000}
 run=/tmp/rms-web-$port
